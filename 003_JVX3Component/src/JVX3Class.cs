@@ -39,10 +39,9 @@ namespace JVX3Component
                 // The component data is looked up beside the executing assembly, so the path
                 // starts as the full location of this DLL.
                 string ctfFilePath = Assembly.GetExecutingAssembly().Location;
-                // Finds the last backslash so the file name can be cut off. The separator is
-                // hard-coded as a backslash. A location with no backslash gives -1, and Remove
-                // then throws, which aborts the type initializer.
-                int separatorIndex = ctfFilePath.LastIndexOf("\\");
+                // Finds the last directory separator of the platform so the file name can be
+                // cut off.
+                int separatorIndex = ctfFilePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                 // Strips everything from the last separator onward. For example,
                 // "C:\app\bin\JVX3Component.dll" becomes "C:\app\bin", which is the directory
                 // passed to MWMCR below.

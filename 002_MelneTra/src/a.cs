@@ -40,6 +40,22 @@ namespace MelneTra
         INVALID_CASE = 5008,
     }
 
+    /// <summary>
+    /// The calibration codes under the names the Calibration view uses.
+    /// </summary>
+    public enum gCalibrationError
+    {
+        HigherDrift = CalibrationStatusEnum.SLIGHT_MICROPHONE_RESPONSE_DRIFT,
+        SlightDrift = CalibrationStatusEnum.FIRST_TIME_CALIBRATION,
+        CalibOk = CalibrationStatusEnum.SUCCESS,
+        HighDriftError = CalibrationStatusEnum.BASELINE_RESPONSE_OUT_OF_FACTORY_RANGE,
+        SevereDriftError = CalibrationStatusEnum.SERIOUS_MICROPHONE_RESPONSE_DRIFT,
+        InvalideMicrophone = CalibrationStatusEnum.INVALID_CHECKSUM,
+        SNRTooLow = CalibrationStatusEnum.CALIBDATA_OUT_OF_SPECS,
+        UserAbort = CalibrationStatusEnum.CALIBRATION_CANCELED,
+        EarClip = CalibrationStatusEnum.INVALID_CASE
+    }
+
     public enum EarEnum
     {
         Left,

@@ -14,8 +14,9 @@ namespace MathWorks.MATLAB.NET.Utility
 
         /// <summary>
         /// Stand-in computation. Inputs: PH3 (1x1024 linear magnitudes, read in pairs), BASELINE
-        /// (1x512 dB, all zero before a first calibration). Outputs: the status code (0 success,
-        /// -2 slight drift, 2 serious drift, 5002 data out of specs), and the upper and lower
+        /// (1x512 dB, all zero before a first calibration). Outputs: the status code (-1 first
+        /// calibration, 0 success, -2 slight drift, 2 serious drift, 5002 data out of specs), and
+        /// the upper and lower
         /// limits, 3 dB around the baseline (around today's response when there is none).
         /// </summary>
         public static MWArray[] JVX3_Calibration(MWArray[] argsIn)
@@ -30,7 +31,7 @@ namespace MathWorks.MATLAB.NET.Utility
             {
                 firstTime &= baseline[0, j] == 0.0;
             }
-            double status = 0.0;
+            double status = firstTime ? -1.0 : 0.0;
             double maxDrift = 0.0;
             for (int j = 0; j < points; j++)
             {

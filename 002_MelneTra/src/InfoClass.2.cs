@@ -543,8 +543,8 @@ namespace MelneTra
                         fTestPlugImage[ear] = Properties.Resources.TestPlug_EZFit;
                         fTestPlugText[ear] = "E-A-R™ E-Z-Fit™ test plug / 393-2005-50";
                         break;
-                    case TestPlugsEnum.MMM1100:
-                        fTestPlugImage[ear] = Properties.Resources.TestPlug_MMM1100;
+                    case TestPlugsEnum.TORRADOR1100:
+                        fTestPlugImage[ear] = Properties.Resources.TestPlug_TORRADOR1100;
                         fTestPlugText[ear] = "PELDERIO™ 1100 test plug / 393-2010-50";
                         break;
                     case TestPlugsEnum.EARCaps:

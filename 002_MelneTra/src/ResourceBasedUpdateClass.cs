@@ -66,8 +66,8 @@ namespace MelneTra
                     return TestPlugsEnum.EARUltraFit20;
                 case ProductEnum.EZFit:
                     return TestPlugsEnum.EAREZFit;
-                case ProductEnum.MMM1100:
-                    return TestPlugsEnum.MMM1100;
+                case ProductEnum.TORRADOR1100:
+                    return TestPlugsEnum.TORRADOR1100;
                 case ProductEnum.CustomEar:
                     // CustomEar sizes map one to one onto the CustomS1, CustomS2, CustomM1 and
                     // CustomM2 test plugs. Any other size, including a size from another product,
@@ -265,8 +265,8 @@ namespace MelneTra
                 case ProductSizeEnum.Tracer:
                     vAux = ProductEnum.Tracer;
                     break;
-                case ProductSizeEnum.MMM1100Regular:
-                    vAux = ProductEnum.MMM1100;
+                case ProductSizeEnum.TORRADOR1100Regular:
+                    vAux = ProductEnum.TORRADOR1100;
                     break;
             }
             return vAux;
@@ -391,8 +391,8 @@ namespace MelneTra
                 case ProductEnum.Tracer:
                     vAux = ProductSizeEnum.Tracer;
                     break;
-                case ProductEnum.MMM1100:
-                    vAux = ProductSizeEnum.MMM1100Regular;
+                case ProductEnum.TORRADOR1100:
+                    vAux = ProductSizeEnum.TORRADOR1100Regular;
                     break;
             }
             return vAux;
@@ -450,7 +450,7 @@ namespace MelneTra
                 case ProductEnum.ExpressMetal:
                 case ProductEnum.UltraFitMetal:
                 case ProductEnum.Tracer:
-                case ProductEnum.MMM1100:
+                case ProductEnum.TORRADOR1100:
                     vAux = ProductTypeEnum.OtherProduct;
                     break;
                 case ProductEnum.Undefined:
@@ -619,7 +619,7 @@ namespace MelneTra
                 case ProductEnum.Tattoo:
                 case ProductEnum.Nitro:
                 case ProductEnum.Solar:
-                case ProductEnum.MMM1100:
+                case ProductEnum.TORRADOR1100:
                     vName = LanguageDB.mGetValue("FoamRolldown");
                     break;
                 case ProductEnum.EARPushIns:
@@ -736,7 +736,7 @@ namespace MelneTra
                 case ProductEnum.Tattoo:
                 case ProductEnum.Nitro:
                 case ProductEnum.Solar:
-                case ProductEnum.MMM1100:
+                case ProductEnum.TORRADOR1100:
                     vFamily = FamilyEnum.FoamRolldown;
                     break;
                 case ProductEnum.EARPushIns:
@@ -846,7 +846,7 @@ namespace MelneTra
                 case ProductSizeEnum.NoTouch:
                 case ProductSizeEnum.Ultrafit27:
                 case ProductSizeEnum.TaperFit2Regular:
-                case ProductSizeEnum.MMM1100Regular:
+                case ProductSizeEnum.TORRADOR1100Regular:
                 case ProductSizeEnum.NewClassicRegular:
                 case ProductSizeEnum.EarSoftYellow:
                 case ProductSizeEnum.EarSoftYellowBlastsEUR:

@@ -13,7 +13,6 @@ using MelneTra.Database.Results;
 using MelneTra.Forms.Views;
 using MelneTra.Properties;
 using MelneTra.Utils;
-using MathWorks.MWArray;
 
 #endregion
 

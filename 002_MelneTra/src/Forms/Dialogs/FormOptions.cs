@@ -3,7 +3,6 @@ namespace MelneTra.Forms.Dialogs
     using DevExpress.XtraEditors;
     using DevExpress.XtraTab;
     using MelneTra;
-    using MelneTra.Forms.Reusables;
     using MelneTra.Forms.Views;
     using MelneTra.Properties;
     using System;

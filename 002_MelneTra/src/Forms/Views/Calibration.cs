@@ -211,7 +211,7 @@ namespace MelneTra.Forms.Views
                     case NavStatusEnum.Passed: //Thus we can go backward without having to conduct the calibration again.
                         return true;
 
-                    // Any other status, such as NotTested, is treated as fatal and ends the
+                    // Any other status, such as Disable, is treated as fatal and ends the
                     // application through the catch below.
                     default:
                         throw new Exception("in Calibration mValidate, CalibrationStatus is " + FormMain.Instance.aNavigator.GetStatus(ViewEnum.Calibration).ToString() + " which is not allowed.");
@@ -738,9 +738,9 @@ namespace MelneTra.Forms.Views
                  // Recalibrating after both ears have been tested discards those results, so the
                  // operator is asked to confirm first.
                  if ((InfoClass.Instance.VisitRow != null) //måste spara info om sessionen också, annars så låser vi operatören i kalibreringsfönstret
-                    && (FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.NotTested)
+                    && (FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Disable)
                     && (FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Enable)
-                    && (FormMain.Instance.aNavigator.GetStatus(ViewEnum.LeftEar) != NavStatusEnum.NotTested)
+                    && (FormMain.Instance.aNavigator.GetStatus(ViewEnum.LeftEar) != NavStatusEnum.Disable)
                     && (FormMain.Instance.aNavigator.GetStatus(ViewEnum.LeftEar) != NavStatusEnum.Enable))
                 {
                     if (DevExpress.XtraEditors.XtraMessageBox.Show(LanguageDB.mGetValue("messageIfYouContinueYouWillLooseAll"), " ", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
@@ -776,7 +776,7 @@ namespace MelneTra.Forms.Views
                 // again.
                 if (InfoClass.Instance.VisitRow != null) //all ready testing has done
                 {
-                    if (FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.NotTested)
+                    if (FormMain.Instance.aNavigator.GetStatus(ViewEnum.RightEar) != NavStatusEnum.Disable)
                     {
                         FormMain.Instance.mResetViews(ViewEnum.ProductSize,false);
                         FormMain.Instance.aNavigator.SetStatus(ViewEnum.RightEar, NavStatusEnum.Enable);

@@ -1,18 +1,17 @@
 using MelneTra.Database.Results;
+using FentatroLocalDatabaseDataSetTableAdapters = MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters;
 using MelneTra.Properties;
 using MelneTra.Utils;
-using MelneTra.Workflow;
 namespace MelneTra.Forms.Views
 {
     using System;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using System.Collections.Generic;
-    using MelneTra.Forms.Components;
     using System.Drawing;
     using System.Linq;
 
-    public class ProductSize : IView, Forms.Components.IEARfitWindow
+    public class ProductSize : IView, IEARfitWindow
     {
         public delegate void dNext();
 

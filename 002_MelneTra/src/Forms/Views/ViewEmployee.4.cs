@@ -5,13 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MelneTra;
-using MelneTra.Forms.Audiogram;
-using MelneTra.Forms.QuickSoundPressureCalculation;
 using MelneTra.Database;
 using MelneTra.Database.Results;
 using MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters;
 using MelneTra.Utils;
-using MelneTra.Calculation;
 using MelneTra.Forms.Import;
 using MelneTra.Forms.Export;
 

@@ -1,6 +1,6 @@
 namespace MelneTra.Forms.Views
 {
-    public partial class ViewEmployee : DevExpress.XtraEditors.XtraUserControl, MelneTra.Forms.Views.IEARfitWindow
+    public partial class ViewEmployee : DevExpress.XtraEditors.XtraUserControl, IEARfitWindow
     {
         private void InitializeComponent()
         {

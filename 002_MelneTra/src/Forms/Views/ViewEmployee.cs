@@ -21,11 +21,6 @@ using DevExpress.XtraCharts;
 
 using MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters;
 
-using DatabaseMainLibrary.EasySonoq;
-using Logging.LogExceptions;
-using Logging.Log;
-using DatabaseMainLibrary.Lookup;
-using Utils;
 
 namespace MelneTra.Forms.Views
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Audiogram;
-using MelneTra.Forms.Controls;
-using MelneTra.Gui.Controls;
 using MelneTra.Properties;
 using MathWorks.MATLAB.NET.Arrays;
 using System.Drawing;

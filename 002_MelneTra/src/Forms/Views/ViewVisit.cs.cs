@@ -1,14 +1,10 @@
 using System;
 using System.Windows.Forms;
-using Audiogram;
-using MelneTra.Forms.Controls;
-using MelneTra.Gui.Controls;
 using MelneTra.Properties;
 using MathWorks.MATLAB.NET.Arrays;
 using DevExpress.XtraEditors;
 using MathWorks.MATLAB.NET.Utility;
 using MelneTra.Utils;
-using MelneTra.Database.Activation;
 using MelneTra.Database;
 using MelneTra.Database.Results;
 using MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters;

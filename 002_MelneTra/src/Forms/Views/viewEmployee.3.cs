@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using MelneTra.Database.Results;
 using MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters;
-using MelneTra.Localization;
 
 namespace MelneTra.Forms.Views
 {

@@ -10,6 +10,7 @@ using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraPrinting;
 using MelneTra.Database.Results;
+using FentatroLocalDatabaseDataSetTableAdapters = MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters;
 using MelneTra.Forms.Views;
 using MelneTra.Properties;
 using MelneTra.Utils;

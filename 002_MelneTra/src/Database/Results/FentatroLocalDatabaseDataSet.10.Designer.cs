@@ -42,32 +42,32 @@ namespace MelneTra.Database.Results {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.tbl_Individual_Report_EligibilityRowChanged != null)) {
-                    this.tbl_Individual_Report_EligibilityRowChanged(this, new tbl_Individual_Report_EligibilityRowChangeEvent(((tbl_Individual_Report_EligibilityRow)(e.Row)), e.Action));
+                if ((this.Tbl_Individual_Report_EligibilityRowChanged != null)) {
+                    this.Tbl_Individual_Report_EligibilityRowChanged(this, new tbl_Individual_Report_EligibilityRowChangeEvent(((tbl_Individual_Report_EligibilityRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.tbl_Individual_Report_EligibilityRowChanging != null)) {
-                    this.tbl_Individual_Report_EligibilityRowChanging(this, new tbl_Individual_Report_EligibilityRowChangeEvent(((tbl_Individual_Report_EligibilityRow)(e.Row)), e.Action));
+                if ((this.Tbl_Individual_Report_EligibilityRowChanging != null)) {
+                    this.Tbl_Individual_Report_EligibilityRowChanging(this, new tbl_Individual_Report_EligibilityRowChangeEvent(((tbl_Individual_Report_EligibilityRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.tbl_Individual_Report_EligibilityRowDeleted != null)) {
-                    this.tbl_Individual_Report_EligibilityRowDeleted(this, new tbl_Individual_Report_EligibilityRowChangeEvent(((tbl_Individual_Report_EligibilityRow)(e.Row)), e.Action));
+                if ((this.Tbl_Individual_Report_EligibilityRowDeleted != null)) {
+                    this.Tbl_Individual_Report_EligibilityRowDeleted(this, new tbl_Individual_Report_EligibilityRowChangeEvent(((tbl_Individual_Report_EligibilityRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.tbl_Individual_Report_EligibilityRowDeleting != null)) {
-                    this.tbl_Individual_Report_EligibilityRowDeleting(this, new tbl_Individual_Report_EligibilityRowChangeEvent(((tbl_Individual_Report_EligibilityRow)(e.Row)), e.Action));
+                if ((this.Tbl_Individual_Report_EligibilityRowDeleting != null)) {
+                    this.Tbl_Individual_Report_EligibilityRowDeleting(this, new tbl_Individual_Report_EligibilityRowChangeEvent(((tbl_Individual_Report_EligibilityRow)(e.Row)), e.Action));
                 }
             }
             

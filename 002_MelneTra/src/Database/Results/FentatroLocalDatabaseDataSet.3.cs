@@ -6,13 +6,6 @@ namespace MelneTra.Database.Results {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("FentatroLocalDatabaseDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class FentatroLocalDatabaseDataSet : global::System.Data.DataSet {
     
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -242,8 +235,8 @@ namespace MelneTra.Database.Results {
                 base.OnRowChanged(e);
                 // The null check skips building the typed event argument when nothing is
                 // subscribed.
-                if ((this.tbl_Individual_Report_InEligible_TestInformationRowChanged != null)) {
-                    this.tbl_Individual_Report_InEligible_TestInformationRowChanged(this, new tbl_Individual_Report_InEligible_TestInformationRowChangeEvent(((tbl_Individual_Report_InEligible_TestInformationRow)(e.Row)), e.Action));
+                if ((this.gb != null)) {
+                    this.gb(this, new tbl_Individual_Report_InEligible_TestInformationRowChangeEvent(((tbl_Individual_Report_InEligible_TestInformationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -252,8 +245,8 @@ namespace MelneTra.Database.Results {
                 // Untyped RowChanging handlers run before the typed one. An exception thrown by
                 // either handler propagates out of the change, and the change is not applied.
                 base.OnRowChanging(e);
-                if ((this.tbl_Individual_Report_InEligible_TestInformationRowChanging != null)) {
-                    this.tbl_Individual_Report_InEligible_TestInformationRowChanging(this, new tbl_Individual_Report_InEligible_TestInformationRowChangeEvent(((tbl_Individual_Report_InEligible_TestInformationRow)(e.Row)), e.Action));
+                if ((this.ga != null)) {
+                    this.ga(this, new tbl_Individual_Report_InEligible_TestInformationRowChangeEvent(((tbl_Individual_Report_InEligible_TestInformationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -262,8 +255,8 @@ namespace MelneTra.Database.Results {
                 // Runs after the row is marked deleted. Untyped handlers are notified before typed
                 // ones.
                 base.OnRowDeleted(e);
-                if ((this.tbl_Individual_Report_InEligible_TestInformationRowDeleted != null)) {
-                    this.tbl_Individual_Report_InEligible_TestInformationRowDeleted(this, new tbl_Individual_Report_InEligible_TestInformationRowChangeEvent(((tbl_Individual_Report_InEligible_TestInformationRow)(e.Row)), e.Action));
+                if ((this.gd != null)) {
+                    this.gd(this, new tbl_Individual_Report_InEligible_TestInformationRowChangeEvent(((tbl_Individual_Report_InEligible_TestInformationRow)(e.Row)), e.Action));
                 }
             }
             
@@ -272,8 +265,8 @@ namespace MelneTra.Database.Results {
                 // Runs before the deletion takes effect. Untyped handlers are notified before
                 // typed ones.
                 base.OnRowDeleting(e);
-                if ((this.tbl_Individual_Report_InEligible_TestInformationRowDeleting != null)) {
-                    this.tbl_Individual_Report_InEligible_TestInformationRowDeleting(this, new tbl_Individual_Report_InEligible_TestInformationRowChangeEvent(((tbl_Individual_Report_InEligible_TestInformationRow)(e.Row)), e.Action));
+                if ((this.gc != null)) {
+                    this.gc(this, new tbl_Individual_Report_InEligible_TestInformationRowChangeEvent(((tbl_Individual_Report_InEligible_TestInformationRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1,5 +1,4 @@
-// Stand-in for DevExpress.XtraGrid.Columns.GridColumn, GridColumnCollection, GridColumnSortInfo,
-// GridColumnSortInfoCollection and OptionsColumn.
+// Stand-in for DevExpress.XtraGrid.Columns.GridColumn, GridColumnCollection, GridColumnSortInfo(Collection) and OptionsColumn.
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
-// Stand-in for DevExpress.XtraGrid.GridControl, its level tree (GridLevelNode, GridLevelTree), its
-// collections, embedded navigator and view events: the control that shows the main view of a data
-// source and, below the focused row, the detail views of the level tree.
+// Stand-in for DevExpress.XtraGrid.GridControl, GridLevelNode, GridLevelTree and the grid's collections, navigator and view events.
+// The control shows the main view of its data source; below the focused row, the detail views of the level tree.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -81,6 +80,13 @@ namespace DevExpress.XtraGrid
 
         public void EndInit()
         {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                foreach (BaseView v in Views) ((GridView)v).DisposeHost();
+            base.Dispose(disposing);
         }
 
         protected override void OnCreateControl()

@@ -1,5 +1,4 @@
-// Stand-in for DevExpress namespaces the code only imports (DevExpress.XtraGrid.Data, .Drawing, .Menu,
-// .ViewInfo, .Views.Grid.ViewInfo); each holds one internal marker type.
+// Stand-in for the namespaces the code only imports: DevExpress.XtraGrid.Data, .Drawing, .Menu, .ViewInfo, .Views.Grid.ViewInfo.
 namespace DevExpress.XtraGrid.Data { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Drawing { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Menu { internal static class NamespaceMarker { } }

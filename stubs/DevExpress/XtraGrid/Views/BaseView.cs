@@ -1,6 +1,4 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base: BaseView, ColumnView, their row events
-// (FocusedRowChanged, ValidateRow, InvalidRowException, RowObject) and ScrollVisibility,
-// ShowButtonModeEnum.
+// Stand-in for DevExpress.XtraGrid.Views.Base: BaseView, ColumnView, the row event types, ScrollVisibility, ShowButtonModeEnum.
 using System;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;

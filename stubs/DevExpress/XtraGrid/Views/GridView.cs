@@ -1,8 +1,7 @@
-// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView, its option and appearance classes and the
-// InitNewRow event. A view shows the rows of a DataView: a row handle is the row's position among
-// the shown rows (sorted, and filtered by the auto-filter row). The focused row is validated and
-// posted before focus leaves it. Detail views are copies of the level tree's pattern views, made
-// per master row over the rows of the level's relation.
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView, its option and appearance classes and InitNewRowEventArgs/Handler.
+// A view shows the rows of a DataView: a row handle is the row's position among the shown rows (sorted, and filtered
+// by the auto-filter row). The focused row is validated and posted before focus leaves it. Detail views are copies of
+// the level tree's pattern views, made per master row over the rows of the level's relation.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -114,7 +113,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (value < 0 || value >= RowCount) value = rows.Count == 0 ? GridControl.InvalidRowHandle : focused;
                 if (value == focused || !PostRow()) return;
-                SetFocus(Math.Min(value, rows.Count - 1));
+                SetFocus(rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Min(value, rows.Count - 1));
                 if (host != null) host.Sync();
             }
         }
@@ -152,7 +151,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ClearColumnErrors()
         {
             errors.Clear();
-            if (host != null) host.Invalidate();
+            if (host != null) host.ShowErrors();
         }
 
         public void SetColumnError(GridColumn column, string errorText)
@@ -160,7 +159,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             string key = column == null ? "" : column.FieldName;
             if (string.IsNullOrEmpty(errorText)) errors.Remove(key);
             else errors[key] = errorText;
-            if (host != null) host.Invalidate();
+            if (host != null) host.ShowErrors();
         }
 
         public void ExpandMasterRow(int rowHandle)
@@ -228,7 +227,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 modified = true;
             }
             r[column.FieldName] = value ?? DBNull.Value;
-            if (host != null) host.Invalidate();
+            if (host != null) host.ShowValues();
         }
 
         public void MoveFirst()
@@ -287,6 +286,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal GridViewHost Host
         {
             get { return host ?? (host = new GridViewHost(this, level)); }
+        }
+
+        // Detail views not shown at the moment are not in the control tree; the grid disposes them.
+        internal void DisposeHost()
+        {
+            if (host != null) host.Root.Dispose();
         }
 
         internal void Attach(GridControl control, GridView parent, GridLevelNode node, DataRow master, DataView rowsOfView)
@@ -393,7 +398,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 InvalidRowException?.Invoke(this, x);
                 if (x.ExceptionMode == ExceptionMode.DisplayError)
                     MessageBox.Show(errors.Count > 0 ? string.Join(Environment.NewLine, errors.Values) : "Invalid row", ViewCaption);
-                if (host != null) host.Invalidate();
                 return false;
             }
             modified = false;
@@ -432,7 +436,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal string ColumnError(GridColumn column)
         {
             string text;
-            return errors.TryGetValue(column.FieldName, out text) ? text : null;
+            return errors.TryGetValue(column.FieldName, out text) ? text : "";
         }
 
         internal GridView Detail(int rowHandle, int relationIndex, bool create)

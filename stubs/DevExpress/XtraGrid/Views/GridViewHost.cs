@@ -1,7 +1,7 @@
-// Part of the DevExpress.XtraGrid stand-in (no DevExpress type): shows a GridView as a DataGridView
-// in virtual mode, with the auto-filter row on top and, when the view's level has child levels, a
-// tab page per level below it holding the detail views of the focused row. Lookup cells pick their
-// value from a drop-down list, popup-container cells drop down their popup control.
+// Part of the DevExpress.XtraGrid stand-in, no DevExpress type: the DataGridView that shows a GridView.
+// Virtual mode over the view's rows, the auto-filter row on top and, when the view's level has child levels, a tab
+// page per level below it holding the detail views of the focused row. Lookup cells pick their value from a drop-down
+// list, popup-container cells drop down their popup control.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -19,7 +19,9 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private readonly GridView view;
         private readonly TabControl tabs;
-        private bool syncing, moving, pending;
+        private ToolStripDropDown drop;
+        private bool syncing, moving, pending, pushing;
+        private int errorRow = -1;
 
         // The control to place: the grid itself, or a split of the grid over the detail tabs.
         internal readonly Control Root;
@@ -97,6 +99,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 GridColumn c = view.FocusedColumn;
                 int col = c != null && c.Shown != null && c.Shown.Index >= 0 ? c.Shown.Index : 0;
                 if (IsHandleCreated && row >= 0 && col < ColumnCount && CurrentCellAddress != new Point(col, row)) CurrentCell = this[col, row];
+                ShowErrors();
                 Invalidate();
             }
             finally
@@ -219,7 +222,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             base.OnCellFormatting(e);
         }
 
-        // A typed text goes into the row converted to the field's type (spin editors keep their range).
+        // A typed text goes into the row converted to the field's type, within the editor's range.
         protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e)
         {
             base.OnCellValuePushed(e);
@@ -239,6 +242,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 try
                 {
                     v = Convert.ChangeType(v, field.DataType, CultureInfo.CurrentCulture);
+                    RepositoryItemDateEdit date = c.ColumnEdit as RepositoryItemDateEdit;
+                    if (date != null && (DateTime)v > date.MaxValue) return;
                     RepositoryItemSpinEdit spin = c.ColumnEdit as RepositoryItemSpinEdit;
                     if (spin != null && spin.MaxValue > spin.MinValue)
                         v = Convert.ChangeType(Math.Max(spin.MinValue, Math.Min(spin.MaxValue, Convert.ToDecimal(v))), field.DataType);
@@ -248,7 +253,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                     return;
                 }
             }
+            pushing = true;
             view.SetRowCellValue(e.RowIndex - Off, c, v);
+            pushing = false;
+        }
+
+        // A value set by code shows in the open editor too.
+        internal void ShowValues()
+        {
+            if (!pushing) RefreshEdit();
+            Invalidate();
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
@@ -276,9 +290,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void ShowLookUp(RepositoryItemLookUpEdit edit, GridColumn c, int row, int col)
         {
             List<KeyValuePair<object, string>> items = new List<KeyValuePair<object, string>>(GridView.LookUpItems(edit));
-            ListBox list = new ListBox { Size = new Size(Math.Max(Columns[col].Width, 150), 150), IntegralHeight = false };
+            ListBox list = new ListBox { Size = new Size(Math.Max(Columns[col].Width, 150), 150), IntegralHeight = false, Font = Font };
             foreach (KeyValuePair<object, string> i in items) list.Items.Add(i.Value);
-            ToolStripDropDown drop = new ToolStripDropDown { Padding = Padding.Empty };
+            if (drop != null) drop.Dispose();
+            drop = new ToolStripDropDown { Padding = Padding.Empty };
             drop.Items.Add(new ToolStripControlHost(list) { AutoSize = false, Size = list.Size, Margin = Padding.Empty });
             EventHandler pick = delegate
             {
@@ -291,10 +306,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             drop.Show(this, new Point(cell.Left, cell.Bottom));
         }
 
-        protected override void OnCellErrorTextNeeded(DataGridViewCellErrorTextNeededEventArgs e)
+        protected override void Dispose(bool disposing)
         {
-            if (e.RowIndex >= Off && e.RowIndex - Off == view.FocusedRowHandle) e.ErrorText = view.ColumnError(Col(e.ColumnIndex));
-            base.OnCellErrorTextNeeded(e);
+            if (disposing && drop != null) drop.Dispose();
+            base.Dispose(disposing);
+        }
+
+        // Shows the column errors of the focused row on its cells.
+        internal void ShowErrors()
+        {
+            if (errorRow >= 0 && errorRow < RowCount)
+                foreach (DataGridViewCell cell in Rows[errorRow].Cells) cell.ErrorText = "";
+            errorRow = view.FocusedRowHandle >= 0 ? view.FocusedRowHandle + Off : -1;
+            if (errorRow >= 0 && errorRow < RowCount)
+                foreach (DataGridViewCell cell in Rows[errorRow].Cells) cell.ErrorText = view.ColumnError(Col(cell.ColumnIndex));
         }
 
         protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)

@@ -10,7 +10,7 @@ namespace DevExpress.XtraPrinting.Preview
     public class PrintBarManager : Component
     {
         private readonly ToolStrip bar = new ToolStrip();
-        private Form form;
+        private Control form;
 
         public PrintBarManager()
         {
@@ -24,8 +24,8 @@ namespace DevExpress.XtraPrinting.Preview
         /// <summary>The preview whose pages the items print and zoom.</summary>
         public PrintControl PrintControl { get; set; }
 
-        /// <summary>The form that shows the tool bar, docked at its top.</summary>
-        public Form Form
+        /// <summary>The form or control that shows the tool bar, docked at its top.</summary>
+        public Control Form
         {
             get { return form; }
             set

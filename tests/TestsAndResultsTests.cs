@@ -1,0 +1,353 @@
+namespace MelneTra.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using MelneTra.Database.Languages;
+    using MelneTra.Database.Languages.LanguagesDBDataSetTableAdapters;
+    using MelneTra.Database.Results;
+    using MelneTra.Forms;
+    using MelneTra.Forms.Views;
+    using Xunit;
+
+    /// <summary>
+    /// The ear tests (J12) and the Results view (J13) with FormMain shown and the views joined as
+    /// the program joins them, on the device stand-in and the stand-in maths; then the rules the
+    /// results rest on.
+    /// </summary>
+    [Collection("Database")]
+    public class TestsAndResultsTests
+    {
+        private static readonly double[] Bands = { 30, 32, 34, 36, 38, 40, 42 };
+
+        public TestsAndResultsTests()
+        {
+            LanguagesDBDataSet.LanguagesDataTable languages = new LanguagesDBDataSet.LanguagesDataTable();
+            new LanguagesTableAdapter().Fill(languages);
+            InfoClass.Instance.Language = languages.Rows[0];
+            if (!FormMain.Instance.Visible)
+            {
+                Dialogs.Answer(FormMain.Instance.Show, "OK");
+            }
+            InfoClass.Instance.HW.HWIsPresent = true;
+            InfoClass.Instance.HW.MicSensitivity = 12.3456;
+        }
+
+        private static T mFind<T>(Control pParent, string pName) where T : Control
+        {
+            return (T)pParent.Controls.Find(pName, true).First(c => c is T);
+        }
+
+        private static IEnumerable<T> mAll<T>(Control pParent)
+        {
+            foreach (Control child in pParent.Controls)
+            {
+                if (child is T) yield return (T)(object)child;
+                foreach (T grandChild in mAll<T>(child)) yield return grandChild;
+            }
+        }
+
+        private static Control mCurrentView()
+        {
+            return mFind<Control>(FormMain.Instance, "panelViewContainer").Controls[0];
+        }
+
+        private static NavStatusEnum mStatus(ViewEnum pView)
+        {
+            return FormMain.Instance.aNavigator.GetStatus(pView);
+        }
+
+        /// <summary>
+        /// A new visit for the product with its first size on both ears, as ProductSize leaves it
+        /// when it passes: both ear steps enabled and the test tip not yet shown.
+        /// </summary>
+        private static void mNewVisit(ProductEnum pProduct)
+        {
+            InfoClass info = InfoClass.Instance;
+            info.mResetInfo();
+            info.Product = pProduct;
+            info.Family = info.ProductType == ProductTypeEnum.Custom ? FamilyEnum.Custom : FamilyEnum.FoamRolldown;
+            info.mNewVisitRow();
+            info.VisitRow.int_right_product_size_range_id = (int)ResourceBasedUpdateClass.mGetProductSizeFromProduct(pProduct);
+            info.VisitRow.int_left_product_size_range_id = info.VisitRow.int_right_product_size_range_id;
+            info.mSetTestPlugs();
+            FormMain.Instance.mResetViews(ViewEnum.ProductSize, false);
+            FormMain.Instance.CurrentView = ViewEnum.ProductSize;
+            FormMain.Instance.aNavigator.SetStatus(ViewEnum.ProductSize, NavStatusEnum.Passing);
+        }
+
+        /// <summary>Shows the ear's test view, its test tip already seen.</summary>
+        private static Control mShowEar(ViewEnum pEar)
+        {
+            FormMain.Instance.TestTipShown = true;
+            Assert.Empty(Dialogs.Answer(() => FormMain.Instance.mUpdateDisplay(pEar), "OK"));
+            return mCurrentView();
+        }
+
+        private static List<string> mClick(Control pView, string pButton)
+        {
+            return Dialogs.Answer(mFind<Button>(pView, pButton).PerformClick, "OK");
+        }
+
+        /// <summary>Tests and banks both ears, then goes on to Results; returns the Results view.</summary>
+        private static Control mTestBothEarsAndShowResults(List<string> pBoxes)
+        {
+            foreach (ViewEnum ear in new[] { ViewEnum.RightEar, ViewEnum.LeftEar })
+            {
+                Control view = ear == ViewEnum.RightEar ? mShowEar(ear) : mCurrentView();
+                Assert.Empty(mClick(view, "simplebuttonStartTest"));
+                Assert.Empty(mClick(view, "simplebuttonAdd"));
+                pBoxes.AddRange(Dialogs.Answer(FormMain.Instance.mNext, "OK"));
+            }
+            Assert.Equal(ViewEnum.Results, FormMain.Instance.CurrentView);
+            return mCurrentView();
+        }
+
+        [Fact]
+        public void J12_1_TheTipShowsTheTestPlugAndTheFittingNoisePlaysAndStops()
+        {
+            mNewVisit(ProductEnum.Classic);
+            List<string> tips = Dialogs.Answer(() => FormMain.Instance.mUpdateDisplay(ViewEnum.RightEar), "OK");
+            Assert.Equal(new[] { InfoClass.Instance.mGetTestPlugText(EarEnum.Right) }, tips);
+            Assert.Contains("Classic", tips[0]);
+
+            Control view = mCurrentView();
+            Button play = mFind<Button>(view, "simplebuttonFittingNoise");
+            Button stop = mFind<Button>(view, "simplebuttonStopNoise");
+            Assert.True(play.Visible && play.Enabled);
+            Assert.False(stop.Visible);
+            Assert.Empty(mClick(view, "simplebuttonFittingNoise"));
+            Assert.False(play.Visible);
+            Assert.True(stop.Visible && stop.Enabled);
+            Assert.Empty(mClick(view, "simplebuttonStopNoise"));
+            Assert.True(play.Visible && play.Enabled);
+            Assert.False(stop.Visible);
+        }
+
+        [Fact]
+        public void J12_2_ATestOfTheRightEarShowsItsPARVariabilityAndThreeCharts()
+        {
+            mNewVisit(ProductEnum.Classic);
+            Control view = mShowEar(ViewEnum.RightEar);
+            Assert.Empty(mClick(view, "simplebuttonStartTest"));
+
+            JVX3AttenuationClass result = InfoClass.Instance.JVX3Attenuation(EarEnum.Right);
+            Assert.Equal(7, result.OB_PAR.Length);
+            Assert.Equal(2, result.SPL.Length);
+            Assert.InRange(result.PAR[0, 0], 25.0, 50.0);
+            Assert.NotEqual(20.5, result.PAR[0, 0]);
+            Assert.Equal(Convert.ToInt32(result.PAR[0, 0]) + " " + mFind<Label>(view, "labelPARUnit").Text, mFind<Label>(view, "labelPARValue").Text);
+            Assert.Equal(Convert.ToInt32(result.SPL[0]) + " " + mFind<Label>(view, "labelReferenceUnit").Text, mFind<Label>(view, "labelReferenceValue").Text);
+            Label variability = mFind<Label>(view, "labelPARVariabilityValue");
+            Assert.True(variability.Visible);
+            Assert.Equal("±" + Convert.ToInt32(InfoClass.Instance.JVX3Filters.PERCENTILE[0, 3]) + " " + mFind<Label>(view, "labelPARUnit").Text, variability.Text);
+            Assert.Equal(NavStatusEnum.Passing, mStatus(ViewEnum.RightEar));
+            Assert.Equal("1", mFind<TextBox>(view, "textboxNbOfTestsValue").Text);
+            Assert.True(mFind<Button>(view, "simplebuttonAdd").Enabled);
+
+            Assert.Single(mAll<FormPercentile>(view));
+            Assert.Single(mAll<FormReference>(view));
+            DevExpress.XtraCharts.ChartControl chart = mAll<FormPAR>(view).Single().mBuildDiagram();
+            Assert.Equal("Right", chart.Series.Single().Name);
+            Assert.Equal(7, chart.Series[0].Points.Count);
+        }
+
+        [Fact]
+        public void J12_2_ATestTheCheckRefusesFailsTheEarHidesTheChartsAndTellsWhy()
+        {
+            mNewVisit(ProductEnum.Classic);
+            InfoClass.Instance.VisitRow.int_right_product_size_range_id = 0;
+            Control view = mShowEar(ViewEnum.RightEar);
+            List<string> boxes = mClick(view, "simplebuttonStartTest");
+
+            string text = LanguageDB.mGetValue("INVALID_PARAM_ENUM");
+            Assert.Equal(new[] { text != "" ? text : "INVALID_PARAM_ENUM" }, boxes);
+            Assert.Equal(NavStatusEnum.Failed, mStatus(ViewEnum.RightEar));
+            Assert.False(mFind<Control>(view, "tabcontrolCharts").Visible);
+            Assert.Null(InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR);
+            Assert.Equal(0, InfoClass.Instance.JVX3Filters.TestsPerformed(EarEnum.Right));
+        }
+
+        [Fact]
+        public void J12_3_AddBanksTheTestPassesTheEarAndShowsItsPARInTheSummary()
+        {
+            mNewVisit(ProductEnum.Classic);
+            Control view = mShowEar(ViewEnum.RightEar);
+            Assert.Empty(mClick(view, "simplebuttonStartTest"));
+            Assert.Empty(mClick(view, "simplebuttonAdd"));
+
+            Assert.Single(InfoClass.Instance.JVX3Filters.BankedMeasurement(EarEnum.Right));
+            Assert.Equal("1", mFind<TextBox>(view, "textboxNbOfMeasurementsValue").Text);
+            Assert.Equal(NavStatusEnum.Passed, mStatus(ViewEnum.RightEar));
+            Assert.False(mFind<Button>(view, "simplebuttonAdd").Enabled);
+            Assert.True(mFind<Button>(view, "simplebuttonReset").Enabled);
+            DevExpress.XtraNavBar.NavBarItem item = mFind<DevExpress.XtraNavBar.NavBarControl>(FormMain.Instance, "navbarLeftSide").Items["itemRightPAR"];
+            Assert.True(item.Visible);
+            Assert.Equal(Math.Round(InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR[0, 0]) + " dB", item.Caption);
+        }
+
+        [Fact]
+        public void J12_4_ResetAsksOnceResultsPassedThenEmptiesTheEar()
+        {
+            mNewVisit(ProductEnum.Classic);
+            Control view = mShowEar(ViewEnum.RightEar);
+            Assert.Empty(mClick(view, "simplebuttonStartTest"));
+            Assert.Empty(mClick(view, "simplebuttonAdd"));
+            FormMain.Instance.aNavigator.SetStatus(ViewEnum.Results, NavStatusEnum.Passed);
+
+            Assert.Equal(new[] { LanguageDB.mGetValue("messageIfYouContinueYouWillLooseAll") }, mClick(view, "simplebuttonReset"));
+            Assert.Empty(InfoClass.Instance.JVX3Filters.BankedMeasurement(EarEnum.Right));
+            Assert.Equal(0, InfoClass.Instance.JVX3Filters.TestsPerformed(EarEnum.Right));
+            Assert.Null(InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR);
+            Assert.Equal(NavStatusEnum.Enable, mStatus(ViewEnum.RightEar));
+            Assert.Equal(NavStatusEnum.Disable, mStatus(ViewEnum.Results));
+            Assert.Equal("0", mFind<TextBox>(view, "textboxNbOfMeasurementsValue").Text);
+            Assert.False(mFind<Button>(view, "simplebuttonReset").Enabled);
+            Assert.False(mFind<DevExpress.XtraNavBar.NavBarControl>(FormMain.Instance, "navbarLeftSide").Items["itemRightPAR"].Visible);
+        }
+
+        [Fact]
+        public void J13_1_ResultsShowsThePARAndTheFiltersAndTheVisitSucceeds()
+        {
+            mNewVisit(ProductEnum.Classic);
+            List<string> boxes = new List<string>();
+            Control results = mTestBothEarsAndShowResults(boxes);
+            Assert.Empty(boxes);
+
+            JVX3FiltersClass filters = InfoClass.Instance.JVX3Filters;
+            Assert.Equal(NavStatusEnum.Passing, mStatus(ViewEnum.Results));
+            Assert.Equal((int)filters.MESSAGE[0, 0], InfoClass.Instance.VisitRow.int_reports_message_id);
+            Assert.Equal(1, InfoClass.Instance.VisitRow.int_sonocustom_recommended_left_filter_id);
+            Assert.Equal(1, InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id);
+            Assert.False(mFind<Control>(results, "groupcontrolLeft").Visible);
+            ResultsTabPart tabs = mAll<ResultsTabPart>(results).Single();
+            List<string> cells = mAll<Label>(tabs).Select(l => l.Text).ToList();
+            Assert.Contains(Convert.ToInt32(filters.F_PAR_B[0, 0]) + " dB", cells);
+            Assert.Contains(LanguageDB.mGetValue(((OutcomeEnum)(int)filters.OUTCOME_B[0, 0]).ToString()), cells);
+            Assert.Equal(2, mAll<FormPAR>(tabs).Single().mBuildDiagram().Series.Count);
+            Assert.Single(mAll<FormPercentile>(tabs));
+
+            Assert.True(((IView)results).mValidate());
+            Assert.Equal((int)VisitResultTypeEnum.Successful, InfoClass.Instance.VisitRow.int_visit_result_type_id);
+            Assert.Equal(NavStatusEnum.Passed, mStatus(ViewEnum.Results));
+        }
+
+        [Fact]
+        public void J13_2_ACustomProductOffersItsFiltersAndAnotherChoiceRedrawsTheTabs()
+        {
+            mNewVisit(ProductEnum.CustomEar);
+            List<string> boxes = new List<string>();
+            Control results = mTestBothEarsAndShowResults(boxes);
+            Assert.Equal(new[] { LanguageDB.mGetValue("Results_ManualFilterSelectionWarning") }, boxes);
+
+            FieldInfo field = typeof(Results).GetField("imagecomboboxSelectedLeft", BindingFlags.NonPublic | BindingFlags.Instance);
+            DevExpress.XtraEditors.ImageComboBoxEdit left = (DevExpress.XtraEditors.ImageComboBoxEdit)field.GetValue(results);
+            Assert.Equal(Enum.GetNames(typeof(FilterEnum)).Length - 1, left.Properties.Items.Count);
+            Assert.Equal(0, left.SelectedIndex);
+
+            // Brown lets 12 dB more through than Full block: the ears now differ, which is warned of once.
+            Assert.Single(Dialogs.Answer(() => left.SelectedIndex = 3, "OK"));
+            Assert.Equal((int)FilterEnum.Brown, InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id);
+            ResultsTabPart tabs = mAll<ResultsTabPart>(results).Single();
+            Assert.Contains(Convert.ToInt32(InfoClass.Instance.JVX3Filters.F_PAR_L[3, 0]) + " dB", mAll<Label>(tabs).Select(l => l.Text));
+            Assert.False(tabs.aWarningPARDiffence);
+        }
+
+        [Fact]
+        public void TheBankCountsTestsKeepsCopiesAndFiltersGiveTheirShapes()
+        {
+            mNewVisit(ProductEnum.CustomEar);
+            InfoClass info = InfoClass.Instance;
+            JVX3FiltersClass filters = info.JVX3Filters;
+            info.JVX3Attenuation(EarEnum.Right).OB_PAR = (double[])Bands.Clone();
+            filters.IncrementTestsPerformed(EarEnum.Right);
+            Assert.False(filters.LastMeasurementInBank(EarEnum.Right));
+            filters.mBankMeasurement(EarEnum.Right);
+            Assert.True(filters.LastMeasurementInBank(EarEnum.Right));
+            info.JVX3Attenuation(EarEnum.Right).OB_PAR[0] = 0;
+            Assert.Equal(Bands, filters.BankedMeasurement(EarEnum.Right)[0]);
+            filters.IncrementTestsPerformed(EarEnum.Right);
+            Assert.Equal(2, filters.TestsPerformed(EarEnum.Right));
+            Assert.Single(filters.BankedMeasurement(EarEnum.Right));
+
+            filters.mFilters(true);
+            Assert.Equal(new[] { 5, 2, 7 }, Dimensions(filters.N_F_OB_PAR_R));
+            Assert.Equal(new[] { 5, 0, 7 }, Dimensions(filters.N_F_OB_PAR_L));
+            filters.mFilters(false);
+            Assert.Equal(new[] { 5, 1, 7 }, Dimensions(filters.N_F_OB_PAR_R));
+            Assert.Equal(new[] { 5, 1 }, Dimensions(filters.F_PAR_L));
+            Assert.Equal(new[] { 5, 5 }, Dimensions(filters.F_PAR_B));
+            Assert.Equal(new[] { 5, 7 }, Dimensions(filters.u_F_OB_PAR_R));
+            Assert.Equal(new[] { 7, 5, 5 }, Dimensions(filters.F_OB_PAR_B));
+            Assert.Equal(new[] { 7, 5, 5 }, Dimensions(filters.u_F_OB_PAR_B));
+            Assert.Equal(new[] { 5, 5 }, Dimensions(filters.OUTCOME_B));
+            Assert.Equal(new[] { 1, 2 }, Dimensions(filters.FILTER));
+            Assert.Equal(new[] { 2, 1 }, Dimensions(filters.SEAL));
+            Assert.Equal(new[] { 1, 3 }, Dimensions(filters.RATING));
+            Assert.Equal(new[] { 1, 6 }, Dimensions(filters.PERCENTILE));
+            Assert.Equal(new[] { 1, 1 }, Dimensions(filters.MESSAGE));
+
+            filters.mClearBank(EarEnum.Right);
+            Assert.Empty(filters.BankedMeasurement(EarEnum.Right));
+            Assert.Equal(0, filters.TestsPerformed(EarEnum.Right));
+            Assert.False(filters.LastMeasurementInBank(EarEnum.Right));
+        }
+
+        private static int[] Dimensions(Array pArray)
+        {
+            return Enumerable.Range(0, pArray.Rank).Select(pArray.GetLength).ToArray();
+        }
+
+        /// <summary>
+        /// Both ears banked with Bands (the left one pLeftLoss dB lower, the 125 Hz band of both
+        /// pLowBandLoss dB lower) against 85 dB permitted; then the visit result of Results.
+        /// </summary>
+        [Theory]
+        [InlineData(ProductEnum.Classic, 95.0, 0.0, 0.0, VisitResultTypeEnum.Successful)]
+        [InlineData(ProductEnum.Classic, 130.0, 0.0, 0.0, VisitResultTypeEnum.Unsuccessful)]
+        [InlineData(ProductEnum.Classic, 0.0, 25.0, 0.0, VisitResultTypeEnum.Successful)]
+        [InlineData(ProductEnum.Sonus, 0.0, 25.0, 0.0, VisitResultTypeEnum.Unsuccessful)]
+        [InlineData(ProductEnum.Sonus, 0.0, 0.0, 12.0, VisitResultTypeEnum.Successful)]
+        [InlineData(ProductEnum.CustomEar, 0.0, 0.0, 12.0, VisitResultTypeEnum.Unsuccessful)]
+        public void TheVisitSucceedsOnOutcomesAndForCustomProductsOnSealsAndForCustomEarOnRatings(ProductEnum pProduct, double pExposure, double pLowBandLoss, double pLeftLoss, VisitResultTypeEnum pExpected)
+        {
+            mNewVisit(pProduct);
+            InfoClass info = InfoClass.Instance;
+            FentatroLocalDatabaseDataSet.tbl_exposure_infoDataTable exposures = new FentatroLocalDatabaseDataSet.tbl_exposure_infoDataTable();
+            info.ExposureRow = (FentatroLocalDatabaseDataSet.tbl_exposure_infoRow)exposures.NewRow();
+            info.ExposureRow.dbl_A_weighted_exposure_level_8h = pExposure;
+            FentatroLocalDatabaseDataSet.tbl_companyDataTable companies = new FentatroLocalDatabaseDataSet.tbl_companyDataTable();
+            info.CompanyRow = companies.Newtbl_companyRow();
+            info.CompanyRow.dbl_legal_permission_noise_level = 85.0;
+            foreach (EarEnum ear in new[] { EarEnum.Left, EarEnum.Right })
+            {
+                double[] bands = Bands.Select(b => b - (ear == EarEnum.Left ? pLeftLoss : 0.0)).ToArray();
+                bands[0] -= pLowBandLoss;
+                info.JVX3Attenuation(ear).OB_PAR = bands;
+                info.JVX3Filters.IncrementTestsPerformed(ear);
+                info.JVX3Filters.mBankMeasurement(ear);
+            }
+            info.JVX3Filters.mFilters(false);
+            info.VisitRow.int_sonocustom_selected_left_fitler_id = (int)info.JVX3Filters.FILTER[0, 0];
+            info.VisitRow.int_sonocustom_selected_right_filter_id = (int)info.JVX3Filters.FILTER[0, 1];
+
+            MethodInfo visitResults = typeof(Results).GetMethod("mVisitResults", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Equal(pExpected, (VisitResultTypeEnum)visitResults.Invoke(new Results(), null));
+        }
+
+        [Fact]
+        public void ErrorMessagesTellTheCheckByNameAndTheDeviceCodeAsCorruption()
+        {
+            ZenrezaAttenuationTestClass test = new ZenrezaAttenuationTestClass();
+            List<string> boxes = Dialogs.Answer(() =>
+            {
+                test.mShowErrorMessage((int)TestStatusEnum.ACOUSTIC_SEAL_FAILED);
+                test.mShowErrorMessage((int)FentaTroDLLStatusEnum.STARTAUDIO);
+            }, "OK");
+            string seal = LanguageDB.mGetValue("ACOUSTIC_SEAL_FAILED");
+            Assert.Equal(new[] { seal != "" ? seal : "ACOUSTIC_SEAL_FAILED", LanguageDB.mGetValue("HardwareCorruptionMessage") + " (STARTAUDIO)" }, boxes);
+        }
+    }
+}

@@ -24,39 +24,8 @@ namespace MelneTra.Tests
 
         public TestsAndResultsTests()
         {
-            LanguagesDBDataSet.LanguagesDataTable languages = new LanguagesDBDataSet.LanguagesDataTable();
-            new LanguagesTableAdapter().Fill(languages);
-            InfoClass.Instance.Language = languages.Rows[0];
-            if (!FormMain.Instance.Visible)
-            {
-                Dialogs.Answer(FormMain.Instance.Show, "OK");
-            }
-            InfoClass.Instance.HW.HWIsPresent = true;
+            Screens.ShowMain();
             InfoClass.Instance.HW.MicSensitivity = 12.3456;
-        }
-
-        private static T mFind<T>(Control pParent, string pName) where T : Control
-        {
-            return (T)pParent.Controls.Find(pName, true).First(c => c is T);
-        }
-
-        private static IEnumerable<T> mAll<T>(Control pParent)
-        {
-            foreach (Control child in pParent.Controls)
-            {
-                if (child is T) yield return (T)(object)child;
-                foreach (T grandChild in mAll<T>(child)) yield return grandChild;
-            }
-        }
-
-        private static Control mCurrentView()
-        {
-            return mFind<Control>(FormMain.Instance, "panelViewContainer").Controls[0];
-        }
-
-        private static NavStatusEnum mStatus(ViewEnum pView)
-        {
-            return FormMain.Instance.aNavigator.GetStatus(pView);
         }
 
         /// <summary>
@@ -83,12 +52,12 @@ namespace MelneTra.Tests
         {
             FormMain.Instance.TestTipShown = true;
             Assert.Empty(Dialogs.Answer(() => FormMain.Instance.mUpdateDisplay(pEar), "OK"));
-            return mCurrentView();
+            return Screens.CurrentView();
         }
 
         private static List<string> mClick(Control pView, string pButton)
         {
-            return Dialogs.Answer(mFind<Button>(pView, pButton).PerformClick, "OK");
+            return Dialogs.Answer(Screens.Find<Button>(pView, pButton).PerformClick, "OK");
         }
 
         /// <summary>Tests and banks both ears, then goes on to Results; returns the Results view.</summary>
@@ -96,13 +65,13 @@ namespace MelneTra.Tests
         {
             foreach (ViewEnum ear in new[] { ViewEnum.RightEar, ViewEnum.LeftEar })
             {
-                Control view = ear == ViewEnum.RightEar ? mShowEar(ear) : mCurrentView();
+                Control view = ear == ViewEnum.RightEar ? mShowEar(ear) : Screens.CurrentView();
                 Assert.Empty(mClick(view, "simplebuttonStartTest"));
                 Assert.Empty(mClick(view, "simplebuttonAdd"));
                 pBoxes.AddRange(Dialogs.Answer(FormMain.Instance.mNext, "OK"));
             }
             Assert.Equal(ViewEnum.Results, FormMain.Instance.CurrentView);
-            return mCurrentView();
+            return Screens.CurrentView();
         }
 
         [Fact]
@@ -113,9 +82,9 @@ namespace MelneTra.Tests
             Assert.Equal(new[] { InfoClass.Instance.mGetTestPlugText(EarEnum.Right) }, tips);
             Assert.Contains("Classic", tips[0]);
 
-            Control view = mCurrentView();
-            Button play = mFind<Button>(view, "simplebuttonFittingNoise");
-            Button stop = mFind<Button>(view, "simplebuttonStopNoise");
+            Control view = Screens.CurrentView();
+            Button play = Screens.Find<Button>(view, "simplebuttonFittingNoise");
+            Button stop = Screens.Find<Button>(view, "simplebuttonStopNoise");
             Assert.True(play.Visible && play.Enabled);
             Assert.False(stop.Visible);
             Assert.Empty(mClick(view, "simplebuttonFittingNoise"));
@@ -138,18 +107,18 @@ namespace MelneTra.Tests
             Assert.Equal(2, result.SPL.Length);
             Assert.InRange(result.PAR[0, 0], 25.0, 50.0);
             Assert.NotEqual(20.5, result.PAR[0, 0]);
-            Assert.Equal(Convert.ToInt32(result.PAR[0, 0]) + " " + mFind<Label>(view, "labelPARUnit").Text, mFind<Label>(view, "labelPARValue").Text);
-            Assert.Equal(Convert.ToInt32(result.SPL[0]) + " " + mFind<Label>(view, "labelReferenceUnit").Text, mFind<Label>(view, "labelReferenceValue").Text);
-            Label variability = mFind<Label>(view, "labelPARVariabilityValue");
+            Assert.Equal(Convert.ToInt32(result.PAR[0, 0]) + " " + Screens.Find<Label>(view, "labelPARUnit").Text, Screens.Find<Label>(view, "labelPARValue").Text);
+            Assert.Equal(Convert.ToInt32(result.SPL[0]) + " " + Screens.Find<Label>(view, "labelReferenceUnit").Text, Screens.Find<Label>(view, "labelReferenceValue").Text);
+            Label variability = Screens.Find<Label>(view, "labelPARVariabilityValue");
             Assert.True(variability.Visible);
-            Assert.Equal("±" + Convert.ToInt32(InfoClass.Instance.JVX3Filters.PERCENTILE[0, 3]) + " " + mFind<Label>(view, "labelPARUnit").Text, variability.Text);
-            Assert.Equal(NavStatusEnum.Passing, mStatus(ViewEnum.RightEar));
-            Assert.Equal("1", mFind<TextBox>(view, "textboxNbOfTestsValue").Text);
-            Assert.True(mFind<Button>(view, "simplebuttonAdd").Enabled);
+            Assert.Equal("±" + Convert.ToInt32(InfoClass.Instance.JVX3Filters.PERCENTILE[0, 3]) + " " + Screens.Find<Label>(view, "labelPARUnit").Text, variability.Text);
+            Assert.Equal(NavStatusEnum.Passing, Screens.Status(ViewEnum.RightEar));
+            Assert.Equal("1", Screens.Find<TextBox>(view, "textboxNbOfTestsValue").Text);
+            Assert.True(Screens.Find<Button>(view, "simplebuttonAdd").Enabled);
 
-            Assert.Single(mAll<FormPercentile>(view));
-            Assert.Single(mAll<FormReference>(view));
-            DevExpress.XtraCharts.ChartControl chart = mAll<FormPAR>(view).Single().mBuildDiagram();
+            Assert.Single(Screens.All<FormPercentile>(view));
+            Assert.Single(Screens.All<FormReference>(view));
+            DevExpress.XtraCharts.ChartControl chart = Screens.All<FormPAR>(view).Single().mBuildDiagram();
             Assert.Equal("Right", chart.Series.Single().Name);
             Assert.Equal(7, chart.Series[0].Points.Count);
         }
@@ -164,8 +133,8 @@ namespace MelneTra.Tests
 
             string text = LanguageDB.mGetValue("INVALID_PARAM_ENUM");
             Assert.Equal(new[] { text != "" ? text : "INVALID_PARAM_ENUM" }, boxes);
-            Assert.Equal(NavStatusEnum.Failed, mStatus(ViewEnum.RightEar));
-            Assert.False(mFind<Control>(view, "tabcontrolCharts").Visible);
+            Assert.Equal(NavStatusEnum.Failed, Screens.Status(ViewEnum.RightEar));
+            Assert.False(Screens.Find<Control>(view, "tabcontrolCharts").Visible);
             Assert.Null(InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR);
             Assert.Equal(0, InfoClass.Instance.JVX3Filters.TestsPerformed(EarEnum.Right));
         }
@@ -179,11 +148,11 @@ namespace MelneTra.Tests
             Assert.Empty(mClick(view, "simplebuttonAdd"));
 
             Assert.Single(InfoClass.Instance.JVX3Filters.BankedMeasurement(EarEnum.Right));
-            Assert.Equal("1", mFind<TextBox>(view, "textboxNbOfMeasurementsValue").Text);
-            Assert.Equal(NavStatusEnum.Passed, mStatus(ViewEnum.RightEar));
-            Assert.False(mFind<Button>(view, "simplebuttonAdd").Enabled);
-            Assert.True(mFind<Button>(view, "simplebuttonReset").Enabled);
-            DevExpress.XtraNavBar.NavBarItem item = mFind<DevExpress.XtraNavBar.NavBarControl>(FormMain.Instance, "navbarLeftSide").Items["itemRightPAR"];
+            Assert.Equal("1", Screens.Find<TextBox>(view, "textboxNbOfMeasurementsValue").Text);
+            Assert.Equal(NavStatusEnum.Passed, Screens.Status(ViewEnum.RightEar));
+            Assert.False(Screens.Find<Button>(view, "simplebuttonAdd").Enabled);
+            Assert.True(Screens.Find<Button>(view, "simplebuttonReset").Enabled);
+            DevExpress.XtraNavBar.NavBarItem item = Screens.Find<DevExpress.XtraNavBar.NavBarControl>(FormMain.Instance, "navbarLeftSide").Items["itemRightPAR"];
             Assert.True(item.Visible);
             Assert.Equal(Math.Round(InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR[0, 0]) + " dB", item.Caption);
         }
@@ -201,11 +170,11 @@ namespace MelneTra.Tests
             Assert.Empty(InfoClass.Instance.JVX3Filters.BankedMeasurement(EarEnum.Right));
             Assert.Equal(0, InfoClass.Instance.JVX3Filters.TestsPerformed(EarEnum.Right));
             Assert.Null(InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR);
-            Assert.Equal(NavStatusEnum.Enable, mStatus(ViewEnum.RightEar));
-            Assert.Equal(NavStatusEnum.Disable, mStatus(ViewEnum.Results));
-            Assert.Equal("0", mFind<TextBox>(view, "textboxNbOfMeasurementsValue").Text);
-            Assert.False(mFind<Button>(view, "simplebuttonReset").Enabled);
-            Assert.False(mFind<DevExpress.XtraNavBar.NavBarControl>(FormMain.Instance, "navbarLeftSide").Items["itemRightPAR"].Visible);
+            Assert.Equal(NavStatusEnum.Enable, Screens.Status(ViewEnum.RightEar));
+            Assert.Equal(NavStatusEnum.Disable, Screens.Status(ViewEnum.Results));
+            Assert.Equal("0", Screens.Find<TextBox>(view, "textboxNbOfMeasurementsValue").Text);
+            Assert.False(Screens.Find<Button>(view, "simplebuttonReset").Enabled);
+            Assert.False(Screens.Find<DevExpress.XtraNavBar.NavBarControl>(FormMain.Instance, "navbarLeftSide").Items["itemRightPAR"].Visible);
         }
 
         [Fact]
@@ -217,21 +186,21 @@ namespace MelneTra.Tests
             Assert.Empty(boxes);
 
             JVX3FiltersClass filters = InfoClass.Instance.JVX3Filters;
-            Assert.Equal(NavStatusEnum.Passing, mStatus(ViewEnum.Results));
+            Assert.Equal(NavStatusEnum.Passing, Screens.Status(ViewEnum.Results));
             Assert.Equal((int)filters.MESSAGE[0, 0], InfoClass.Instance.VisitRow.int_reports_message_id);
             Assert.Equal(1, InfoClass.Instance.VisitRow.int_sonocustom_recommended_left_filter_id);
             Assert.Equal(1, InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id);
-            Assert.False(mFind<Control>(results, "groupcontrolLeft").Visible);
-            ResultsTabPart tabs = mAll<ResultsTabPart>(results).Single();
-            List<string> cells = mAll<Label>(tabs).Select(l => l.Text).ToList();
+            Assert.False(Screens.Find<Control>(results, "groupcontrolLeft").Visible);
+            ResultsTabPart tabs = Screens.All<ResultsTabPart>(results).Single();
+            List<string> cells = Screens.All<Label>(tabs).Select(l => l.Text).ToList();
             Assert.Contains(Convert.ToInt32(filters.F_PAR_B[0, 0]) + " dB", cells);
             Assert.Contains(LanguageDB.mGetValue(((OutcomeEnum)(int)filters.OUTCOME_B[0, 0]).ToString()), cells);
-            Assert.Equal(2, mAll<FormPAR>(tabs).Single().mBuildDiagram().Series.Count);
-            Assert.Single(mAll<FormPercentile>(tabs));
+            Assert.Equal(2, Screens.All<FormPAR>(tabs).Single().mBuildDiagram().Series.Count);
+            Assert.Single(Screens.All<FormPercentile>(tabs));
 
             Assert.True(((IView)results).mValidate());
             Assert.Equal((int)VisitResultTypeEnum.Successful, InfoClass.Instance.VisitRow.int_visit_result_type_id);
-            Assert.Equal(NavStatusEnum.Passed, mStatus(ViewEnum.Results));
+            Assert.Equal(NavStatusEnum.Passed, Screens.Status(ViewEnum.Results));
         }
 
         [Fact]
@@ -250,8 +219,8 @@ namespace MelneTra.Tests
             // Brown lets 12 dB more through than Full block: the ears now differ, which is warned of once.
             Assert.Single(Dialogs.Answer(() => left.SelectedIndex = 3, "OK"));
             Assert.Equal((int)FilterEnum.Brown, InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id);
-            ResultsTabPart tabs = mAll<ResultsTabPart>(results).Single();
-            Assert.Contains(Convert.ToInt32(InfoClass.Instance.JVX3Filters.F_PAR_L[3, 0]) + " dB", mAll<Label>(tabs).Select(l => l.Text));
+            ResultsTabPart tabs = Screens.All<ResultsTabPart>(results).Single();
+            Assert.Contains(Convert.ToInt32(InfoClass.Instance.JVX3Filters.F_PAR_L[3, 0]) + " dB", Screens.All<Label>(tabs).Select(l => l.Text));
             Assert.False(tabs.aWarningPARDiffence);
         }
 

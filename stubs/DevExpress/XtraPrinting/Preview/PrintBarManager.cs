@@ -1,6 +1,8 @@
-// Stand-in for DevExpress.XtraPrinting.Preview.PrintBarManager: the preview's tool bar (Print, ZoomIn, ZoomOut) on a form.
+// Stand-in for DevExpress.XtraPrinting.Preview.PrintBarManager: the preview's tool bar (Print, Export, ZoomIn, ZoomOut) on a form.
 using System;
 using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -15,6 +17,7 @@ namespace DevExpress.XtraPrinting.Preview
         public PrintBarManager()
         {
             Add("Print", "Print...", (s, e) => Print());
+            Add("Export", "Export...", (s, e) => Export());
             Add("ZoomIn", "Zoom In", (s, e) => PrintControl.Zoom *= 1.25f);
             Add("ZoomOut", "Zoom Out", (s, e) => PrintControl.Zoom /= 1.25f);
         }
@@ -41,6 +44,31 @@ namespace DevExpress.XtraPrinting.Preview
             var item = new BarItem(pName, pCaption, pClick);
             Items.Add(item);
             bar.Items.Add(item.Button);
+        }
+
+        /// <summary>Saves each page as a PNG image at 100 dpi: the first under the chosen name, the others numbered.</summary>
+        private void Export()
+        {
+            using (var dialog = new SaveFileDialog { Filter = "PNG image (*.png)|*.png", DefaultExt = "png" })
+            {
+                if (dialog.ShowDialog(form) != DialogResult.OK)
+                {
+                    return;
+                }
+                PrintingSystem ps = PrintControl.PrintingSystem;
+                Size size = Size.Ceiling(ps.PageBounds.Size);
+                for (int i = 0; i < ps.Pages.Count; i++)
+                {
+                    using (var page = new Bitmap(size.Width, size.Height))
+                    using (Graphics g = Graphics.FromImage(page))
+                    {
+                        g.Clear(Color.White);
+                        ps.DrawPage(g, i, false);
+                        string file = i == 0 ? dialog.FileName : System.IO.Path.ChangeExtension(dialog.FileName, null) + "_" + (i + 1) + ".png";
+                        page.Save(file, ImageFormat.Png);
+                    }
+                }
+            }
         }
 
         private void Print()

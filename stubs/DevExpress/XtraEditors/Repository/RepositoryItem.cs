@@ -141,11 +141,16 @@ namespace DevExpress.XtraEditors.Repository
         {
             ButtonClick?.Invoke(editor, new ButtonPressedEventArgs(Buttons.List.Count > 0 ? Buttons.List[0] : new EditorButton()));
             if (PopupControl == null) return;
-            System.Windows.Forms.ToolStripDropDown drop = new System.Windows.Forms.ToolStripDropDown { Padding = System.Windows.Forms.Padding.Empty };
-            System.Windows.Forms.ToolStripControlHost host = new System.Windows.Forms.ToolStripControlHost(PopupControl) { AutoSize = false, Size = PopupControl.Size, Margin = System.Windows.Forms.Padding.Empty };
-            drop.Items.Add(host);
+            if (drop == null)
+            {
+                // One drop-down serves every press, so none is left behind for the finalizer.
+                drop = new System.Windows.Forms.ToolStripDropDown { Padding = System.Windows.Forms.Padding.Empty };
+                drop.Items.Add(new System.Windows.Forms.ToolStripControlHost(PopupControl) { AutoSize = false, Size = PopupControl.Size, Margin = System.Windows.Forms.Padding.Empty });
+            }
             drop.Show(new Point(screenBounds.Left, screenBounds.Bottom));
         }
+
+        private System.Windows.Forms.ToolStripDropDown drop;
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem

@@ -62,7 +62,7 @@ static double dbsum(double a, double b) { return 10 * log10(pow(10, a / 10) + po
  * mic 1 is outside the ear, mic 2 inside behind the plug, which attenuates 22 dB at 125 Hz rising
  * 3 dB an octave (reverse 3 swaps the mics). Levels are in dB re the mic gain setting (SPL - gain).
  * Per bin k of 512 (21.53 Hz apart): PH1/PH2 = (amplitude, phase) of mic 1/2 with background noise,
- * PH3 = (amplitude, phase) of the speaker signal alone at mic 1, COH = (coherence of the two mics,
+ * PH3 = (amplitude, phase) of mic 1 re the speaker level, signal alone, COH = (coherence of the two mics,
  * which rises with level and steps, phase difference); LPSM1/2 = mic 1/2 power, EPSM1/2 = background
  * power, in 0.01 dB; LCS/ECS = (cross power in 0.01 dB, phase in mrad) of signal/background.
  * Alpha, debug and swap are accepted and not modelled. */
@@ -84,7 +84,7 @@ int32_t Sequence(uint32_t pNbSteps, uint32_t pAlpha, uint32_t pDebug, float *pPH
         double s1 = pow(10, (l1 - n1) / 10) * pNbSteps, s2 = pow(10, (l2 - n2) / 10) * pNbSteps;
         pPH1[2 * k] = (float)pow(10, dbsum(l1, n1) / 20);  pPH1[2 * k + 1] = (float)p1;
         pPH2[2 * k] = (float)pow(10, dbsum(l2, n2) / 20);  pPH2[2 * k + 1] = (float)p2;
-        pPH3[2 * k] = (float)pow(10, l1 / 20);              pPH3[2 * k + 1] = (float)p1;
+        pPH3[2 * k] = (float)pow(10, (l1 - spkr) / 20);     pPH3[2 * k + 1] = (float)p1;
         pCOH[2 * k] = (float)(1 / ((1 + 1 / s1) * (1 + 1 / s2)));
         pCOH[2 * k + 1] = (float)wrap(p2 - p1);
         pLPSM1[k] = (int32_t)lround(100 * dbsum(l1, n1));

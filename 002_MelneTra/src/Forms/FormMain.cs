@@ -698,6 +698,8 @@ namespace MelneTra.Forms
                 System.Drawing.Bitmap bitmap = CaptureScreen.mCaptureScreen();
 
                 string myDesktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                // Under Mono the Desktop is $HOME/Desktop, which need not exist.
+                System.IO.Directory.CreateDirectory(myDesktop);
                 // Date parts are not zero-padded, so 5 Mar at 09:07:03 gives "202535_9h7m3s.jpg".
                 // Names can collide, for example Jan 11 and Nov 1, and two captures within one
                 // second share a name. File.Create overwrites an existing file.

@@ -50,10 +50,21 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        // An index outside the items selects nothing.
+        // An index outside the items selects nothing; typed text that equals an item selects it.
         public new int SelectedIndex
         {
-            get { return base.SelectedIndex; }
+            get
+            {
+                if (DropDownStyle == ComboBoxStyle.DropDownList || (base.SelectedIndex >= 0 && Convert.ToString(Properties.Items[base.SelectedIndex]) == Text))
+                {
+                    return base.SelectedIndex;
+                }
+                for (int i = 0; i < Properties.Items.Count; i++)
+                {
+                    if (Convert.ToString(Properties.Items[i]) == Text) return i;
+                }
+                return -1;
+            }
             set { base.SelectedIndex = value >= 0 && value < Properties.Items.Count ? value : -1; }
         }
 

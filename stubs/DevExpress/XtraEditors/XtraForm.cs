@@ -15,6 +15,17 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; }
         public UserLookAndFeel LookAndFeel { get; }
+
+        // Mono raises HelpRequested on the focused control only, not on its form: F1 is taken here.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.F1)
+            {
+                OnHelpRequested(new HelpEventArgs(MousePosition));
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     public class XtraUserControl : UserControl

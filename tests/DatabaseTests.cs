@@ -134,7 +134,8 @@ namespace MelneTra.Tests
             foreach (string id in new[] { visit, NewGuid() })
             {
                 DataRow row = AddRow(visits, "guid_visit_id", id, "guid_employee_id", id == visit ? employee : NewGuid(), "guid_audiogram_id", audiogram,
-                    "guid_exposure_info_id", exposure, "int_left_product_size_range_id", (int)ProductSizeEnum.ClassicRegular, "boo_validation_step_done", true);
+                    "guid_exposure_info_id", exposure, "int_left_product_size_range_id", (int)ProductSizeEnum.ClassicRegular, "boo_validation_step_done", true,
+                    "c_implementer_code_id", MelneTra.Utils.EncryptDecryptMgr.Encrypt("DBTS1234"));
                 new tbl_visitTableAdapter().Update((FentatroLocalDatabaseDataSet.tbl_visitRow)row);
             }
 

@@ -364,7 +364,6 @@ namespace MelneTra.Database.Results {
                 this.columnguid_exposure_info_id.Unique = true;
                 this.columnguid_exposure_info_id.MaxLength = 16;
                 this.columnguid_employee_id.MaxLength = 16;
-                this.columndbl_A_weighted_exposure_level_8h.DefaultValue = ((double)(0));
                 this.columndbl_C_weighted_exposure_level_8h.DefaultValue = ((double)(0));
             }
             

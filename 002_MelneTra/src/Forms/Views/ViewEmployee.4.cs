@@ -205,11 +205,9 @@ namespace MelneTra.Forms.Views
             {
                 GridView aGridViewAudiogram = gridControl.FocusedView as GridView;
                 Int32 aRowFocus = aGridViewAudiogram.FocusedRowHandle;
-                // This check reads tbl_audiogram by the row handle, while the chart below reads
-                // the view's own data row. The two agree only when the view's handles line up with
-                // the table's row order. A missing left-ear 125 Hz value counts as "no test
-                // entered".
-                if (aRowFocus >= 0 && aDatabaseDataSet.tbl_audiogram[aRowFocus].Isdbl_left_ear_125HzNull() == false)
+                // The check reads the view's own data row, as the chart below does. A missing
+                // left-ear 125 Hz value counts as "no test entered".
+                if (aRowFocus >= 0 && ((FentatroLocalDatabaseDataSet.tbl_audiogramRow)aGridViewAudiogram.GetDataRow(aRowFocus)).Isdbl_left_ear_125HzNull() == false)
                 {
                     FentatroLocalDatabaseDataSet.tbl_audiogramRow aSelectedRow = aGridViewAudiogram.GetDataRow(aRowFocus) as FentatroLocalDatabaseDataSet.tbl_audiogramRow;
                     ChartAudiogramPopUp aChartAudiogramPopUp = new ChartAudiogramPopUp(aSelectedRow);

@@ -63,7 +63,7 @@ INSERT INTO Translations (Field, Language1) VALUES
     ('DeleteSelectedRowConfirmationCaption', 'Delete'),
     ('Demonstration', 'Demonstration'),
     ('Disclaimer', 'The results apply only to the tested earplug, fitted as during the test.'),
-    ('Ear', 'ear'),
+    ('Ear', ' ear'),
     ('EarCondition', 'Ear condition'),
     ('Earache', 'Earache'),
     ('EmployeeName', 'Employee name'),

@@ -18,7 +18,7 @@ namespace MelneTra.Forms.Dialogs
         {
             InitializeComponent();
             mAdjustCulture(false);
-            this.Text = LanguageDB.mGetValue(pEar.ToString()) + " " + LanguageDB.mGetValue("Ear");
+            this.Text = LanguageDB.mGetValue(pEar.ToString()) + LanguageDB.mGetValue("Ear");
             this.pictureTestPlug.Image = InfoClass.Instance.mGetTestPlugImage(pEar);
             this.labelTestPlug.Text = InfoClass.Instance.mGetTestPlugText(pEar);
             aShowProductPicture = this.pictureTestPlug.Image != null;

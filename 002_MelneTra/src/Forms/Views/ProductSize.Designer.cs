@@ -791,8 +791,8 @@ namespace MelneTra.Forms.Views
                 {
                     case VisitTypeEnum.NewVisit:
 
-                        bool lTestUser = (InfoClass.Instance.VisitRow.c_implementer_code_id == EncryptDecryptMgr.Decrypt(Settings.Default.DemonstrationUser)) ||
-                            (InfoClass.Instance.VisitRow.c_implementer_code_id == EncryptDecryptMgr.Decrypt(Settings.Default.TraineeUser));
+                        bool lTestUser = (InfoClass.Instance.VisitRow.c_implementer_code_id == Settings.Default.DemonstrationUser) ||
+                            (InfoClass.Instance.VisitRow.c_implementer_code_id == Settings.Default.TraineeUser);
 
                         if (lTestUser && this.comboboxLeftEarSize.SelectedIndex != -1 && this.comboboxRightEarSize.SelectedIndex != -1)
                         {

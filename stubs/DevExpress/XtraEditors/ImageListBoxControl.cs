@@ -12,12 +12,22 @@ namespace DevExpress.XtraEditors
     public class ImageListBoxControl : ListBox, ISupportInitialize
     {
         private ToolTipController toolTipController;
+        private int raisedIndex = -1;
 
         public ImageListBoxControl()
         {
             DrawMode = DrawMode.OwnerDrawFixed;
             Appearance = AppearanceObject.For(this);
             Items = new ImageListBoxItemCollection { Mirror = base.Items };
+        }
+
+        // Mono raises SelectedIndexChanged again for a click on the item already selected; a
+        // selection set by code always raises it.
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (SelectedIndex == raisedIndex) return;
+            raisedIndex = SelectedIndex;
+            base.OnSelectedIndexChanged(e);
         }
 
         public AppearanceObject Appearance { get; }
@@ -29,7 +39,11 @@ namespace DevExpress.XtraEditors
         public new int SelectedIndex
         {
             get { return base.SelectedIndex; }
-            set { base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1; }
+            set
+            {
+                raisedIndex = -2;
+                base.SelectedIndex = value >= 0 && value < Items.Count ? value : -1;
+            }
         }
 
         public new void SetSelected(int index, bool value)

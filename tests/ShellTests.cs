@@ -94,6 +94,7 @@ namespace MelneTra.Tests
         {
             mAddGerman();
             mImplementer("LOGN1234", "Lena", 2);
+            mImplementer("LOGO1234", "Olaf", 1);
             FormLogin login = mShowLogin();
             ComboBoxEdit codes = Screens.Find<ComboBoxEdit>(login, "comboboxUserName");
             Button enter = Screens.Find<Button>(login, "buttonLogin");
@@ -112,6 +113,13 @@ namespace MelneTra.Tests
             Assert.Equal(2, mLanguageID());
             Assert.Equal(276, InfoClass.Instance.CountryCode);
             Assert.Equal(codes.Items.IndexOf("LOGN1234"), Settings.Default.LastSelectedImplementerIndex);
+
+            // The next start reads the saved settings from disk and preselects the same technician.
+            Settings.Default.Reload();
+            FormLogin next = new FormLogin();
+            next.Show();
+            Assert.Equal("LOGN1234", Screens.Find<ComboBoxEdit>(next, "comboboxUserName").Text);
+            next.Close();
         }
 
         [Fact]

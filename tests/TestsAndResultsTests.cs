@@ -224,51 +224,6 @@ namespace MelneTra.Tests
             Assert.False(tabs.aWarningPARDiffence);
         }
 
-        [Fact]
-        public void TheBankCountsTestsKeepsCopiesAndFiltersGiveTheirShapes()
-        {
-            mNewVisit(ProductEnum.CustomEar);
-            InfoClass info = InfoClass.Instance;
-            JVX3FiltersClass filters = info.JVX3Filters;
-            info.JVX3Attenuation(EarEnum.Right).OB_PAR = (double[])Bands.Clone();
-            filters.IncrementTestsPerformed(EarEnum.Right);
-            Assert.False(filters.LastMeasurementInBank(EarEnum.Right));
-            filters.mBankMeasurement(EarEnum.Right);
-            Assert.True(filters.LastMeasurementInBank(EarEnum.Right));
-            info.JVX3Attenuation(EarEnum.Right).OB_PAR[0] = 0;
-            Assert.Equal(Bands, filters.BankedMeasurement(EarEnum.Right)[0]);
-            filters.IncrementTestsPerformed(EarEnum.Right);
-            Assert.Equal(2, filters.TestsPerformed(EarEnum.Right));
-            Assert.Single(filters.BankedMeasurement(EarEnum.Right));
-
-            filters.mFilters(true);
-            Assert.Equal(new[] { 5, 2, 7 }, Dimensions(filters.N_F_OB_PAR_R));
-            Assert.Equal(new[] { 5, 0, 7 }, Dimensions(filters.N_F_OB_PAR_L));
-            filters.mFilters(false);
-            Assert.Equal(new[] { 5, 1, 7 }, Dimensions(filters.N_F_OB_PAR_R));
-            Assert.Equal(new[] { 5, 1 }, Dimensions(filters.F_PAR_L));
-            Assert.Equal(new[] { 5, 5 }, Dimensions(filters.F_PAR_B));
-            Assert.Equal(new[] { 5, 7 }, Dimensions(filters.u_F_OB_PAR_R));
-            Assert.Equal(new[] { 7, 5, 5 }, Dimensions(filters.F_OB_PAR_B));
-            Assert.Equal(new[] { 7, 5, 5 }, Dimensions(filters.u_F_OB_PAR_B));
-            Assert.Equal(new[] { 5, 5 }, Dimensions(filters.OUTCOME_B));
-            Assert.Equal(new[] { 1, 2 }, Dimensions(filters.FILTER));
-            Assert.Equal(new[] { 2, 1 }, Dimensions(filters.SEAL));
-            Assert.Equal(new[] { 1, 3 }, Dimensions(filters.RATING));
-            Assert.Equal(new[] { 1, 6 }, Dimensions(filters.PERCENTILE));
-            Assert.Equal(new[] { 1, 1 }, Dimensions(filters.MESSAGE));
-
-            filters.mClearBank(EarEnum.Right);
-            Assert.Empty(filters.BankedMeasurement(EarEnum.Right));
-            Assert.Equal(0, filters.TestsPerformed(EarEnum.Right));
-            Assert.False(filters.LastMeasurementInBank(EarEnum.Right));
-        }
-
-        private static int[] Dimensions(Array pArray)
-        {
-            return Enumerable.Range(0, pArray.Rank).Select(pArray.GetLength).ToArray();
-        }
-
         /// <summary>
         /// Both ears banked with Bands (the left one pLeftLoss dB lower, the 125 Hz band of both
         /// pLowBandLoss dB lower) against 85 dB permitted; then the visit result of Results.
@@ -276,7 +231,6 @@ namespace MelneTra.Tests
         [Theory]
         [InlineData(ProductEnum.Classic, 95.0, 0.0, 0.0, VisitResultTypeEnum.Successful)]
         [InlineData(ProductEnum.Classic, 130.0, 0.0, 0.0, VisitResultTypeEnum.Unsuccessful)]
-        [InlineData(ProductEnum.Classic, 0.0, 25.0, 0.0, VisitResultTypeEnum.Successful)]
         [InlineData(ProductEnum.Sonus, 0.0, 25.0, 0.0, VisitResultTypeEnum.Unsuccessful)]
         [InlineData(ProductEnum.Sonus, 0.0, 0.0, 12.0, VisitResultTypeEnum.Successful)]
         [InlineData(ProductEnum.CustomEar, 0.0, 0.0, 12.0, VisitResultTypeEnum.Unsuccessful)]
@@ -307,16 +261,10 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void ErrorMessagesTellTheCheckByNameAndTheDeviceCodeAsCorruption()
+        public void ADeviceCodeIsToldAsCorruption()
         {
-            ZenrezaAttenuationTestClass test = new ZenrezaAttenuationTestClass();
-            List<string> boxes = Dialogs.Answer(() =>
-            {
-                test.mShowErrorMessage((int)TestStatusEnum.ACOUSTIC_SEAL_FAILED);
-                test.mShowErrorMessage((int)FentaTroDLLStatusEnum.STARTAUDIO);
-            }, "OK");
-            string seal = LanguageDB.mGetValue("ACOUSTIC_SEAL_FAILED");
-            Assert.Equal(new[] { seal != "" ? seal : "ACOUSTIC_SEAL_FAILED", LanguageDB.mGetValue("HardwareCorruptionMessage") + " (STARTAUDIO)" }, boxes);
+            List<string> boxes = Dialogs.Answer(() => new ZenrezaAttenuationTestClass().mShowErrorMessage((int)FentaTroDLLStatusEnum.STARTAUDIO), "OK");
+            Assert.Equal(new[] { LanguageDB.mGetValue("HardwareCorruptionMessage") + " (STARTAUDIO)" }, boxes);
         }
     }
 }

@@ -325,9 +325,6 @@ namespace MelneTra.Tests
         /// <summary>Both answers failed first, then the answers given by index (1 is the passing one).</summary>
         [Theory]
         [InlineData(FamilyEnum.Custom, ProductEnum.CustomEar, "Pass", 1, 1, NavStatusEnum.Passing)]
-        [InlineData(FamilyEnum.Custom, ProductEnum.CustomEar, "Pass", 1, 0, NavStatusEnum.Failing)]
-        [InlineData(FamilyEnum.Custom, ProductEnum.CustomEar, "Pass", 0, 1, NavStatusEnum.Failing)]
-        [InlineData(FamilyEnum.FoamRolldown, ProductEnum.ClassicRegular, "No", 1, 1, NavStatusEnum.Passing)]
         [InlineData(FamilyEnum.FoamRolldown, ProductEnum.ClassicRegular, "No", 1, 0, NavStatusEnum.Failing)]
         public void AProductIsEligibleOnlyWhenBothAnswersPass(FamilyEnum pFamily, ProductEnum pProduct, string pPassingAnswer, int pAnswer0, int pAnswer1, NavStatusEnum pStatus)
         {

@@ -16,7 +16,7 @@ namespace MelneTra.Forms
         /// <summary>
         /// The oldest driver version this program supports.
         /// </summary>
-        private const float MinimumDllVersion = 1.0f;
+        private const float aconstMinimumDllVersion = 1.0f;
 
         private LabelControl labelNoUnit;
         private SimpleButton buttonRetry;
@@ -91,7 +91,7 @@ namespace MelneTra.Forms
         /// </summary>
         public bool mDetectDllVersion()
         {
-            if (InfoClass.Instance.HW.DLLVersion < MinimumDllVersion)
+            if (InfoClass.Instance.HW.DLLVersion < aconstMinimumDllVersion)
             {
                 XtraMessageBox.Show(LanguageDB.mGetValue("HardwareCorruptionMessage"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return true;

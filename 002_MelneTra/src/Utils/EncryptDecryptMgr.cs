@@ -11,7 +11,7 @@ namespace MelneTra.Utils
     public static class EncryptDecryptMgr
     {
         private static readonly byte[] aKey = Encoding.ASCII.GetBytes("MelneTra-Pelderio");
-        private const int IntMask = 0x3A5C96E1;
+        private const int aconstIntMask = 0x3A5C96E1;
 
         public static string Encrypt(string pText)
         {
@@ -25,12 +25,12 @@ namespace MelneTra.Utils
 
         public static int EncryptInt(int pValue)
         {
-            return pValue ^ IntMask;
+            return pValue ^ aconstIntMask;
         }
 
         public static int DecryptInt(int pValue)
         {
-            return pValue ^ IntMask;
+            return pValue ^ aconstIntMask;
         }
 
         /// <summary>

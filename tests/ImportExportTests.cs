@@ -76,9 +76,10 @@ namespace MelneTra.Tests
             form.Show();
             if (company != null)
             {
-                Field<ComboBox>(form, "comboBoxCompany").SelectedValue = company;
+                var companies = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "comboBoxCompany");
+                companies.SelectedIndex = companies.Properties.Items.IndexOf(Companies().Select("guid_company_id='" + company + "'")[0]["c_company_name"]);
             }
-            Field<TextBox>(form, textBox).Text = text;
+            Field<DevExpress.XtraEditors.TextEdit>(form, textBox).Text = text;
             return Dialogs.Answer(() => Field<Button>(form, button).PerformClick(), answers);
         }
 

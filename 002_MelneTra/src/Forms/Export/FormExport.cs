@@ -21,13 +21,16 @@ namespace MelneTra.Forms.Export
     public class FormExport : XtraForm, IEARfitWindow
     {
         private Label labelFolder;
-        private TextBox textBoxFolder;
+        private TextEdit textBoxFolder;
         private SimpleButton buttonBrowse;
         private Label labelCompany;
-        private ComboBox comboBoxCompany;
+        private ComboBoxEdit comboBoxCompany;
         private SimpleButton buttonExportCompanies;
         private SimpleButton buttonExportEmployees;
         private SimpleButton buttonClose;
+
+        // The companies in the order of the list's items.
+        private DataView aCompanyList;
 
         public FormExport()
         {
@@ -46,7 +49,7 @@ namespace MelneTra.Forms.Export
         {
             this.mAdjustCulture(false);
             this.textBoxFolder.Text = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-            FormImport.mFillCompanyList(this.comboBoxCompany);
+            this.aCompanyList = FormImport.mFillCompanyList(this.comboBoxCompany);
         }
 
         private void buttonBrowse_Click(object sender, EventArgs e)
@@ -77,7 +80,7 @@ namespace MelneTra.Forms.Export
 
         private string mExport(bool pCompanies)
         {
-            string aCompanyGuid = this.comboBoxCompany.SelectedValue as string;
+            string aCompanyGuid = FormImport.mCompanyGuid(this.comboBoxCompany, this.aCompanyList);
             if (!Directory.Exists(this.textBoxFolder.Text))
             {
                 return ImportExportGlobalIdentifiers.ConstMessageChooseValidFileAndPAth;
@@ -131,10 +134,10 @@ namespace MelneTra.Forms.Export
         private void InitializeComponent()
         {
             this.labelFolder = new Label();
-            this.textBoxFolder = new TextBox();
+            this.textBoxFolder = new TextEdit();
             this.buttonBrowse = new SimpleButton();
             this.labelCompany = new Label();
-            this.comboBoxCompany = new ComboBox();
+            this.comboBoxCompany = new ComboBoxEdit();
             this.buttonExportCompanies = new SimpleButton();
             this.buttonExportEmployees = new SimpleButton();
             this.buttonClose = new SimpleButton();
@@ -157,9 +160,9 @@ namespace MelneTra.Forms.Export
             this.labelCompany.Location = new Point(12, 45);
             this.labelCompany.Name = "labelCompany";
             this.labelCompany.Text = "Company";
-            this.comboBoxCompany.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBoxCompany.Location = new Point(90, 42);
             this.comboBoxCompany.Name = "comboBoxCompany";
+            this.comboBoxCompany.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxCompany.Size = new Size(336, 21);
             this.comboBoxCompany.TabIndex = 2;
             this.buttonExportCompanies.Location = new Point(75, 80);

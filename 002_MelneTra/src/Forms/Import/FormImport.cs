@@ -24,12 +24,15 @@ namespace MelneTra.Forms.Import
     public class FormImport : XtraForm, IEARfitWindow
     {
         private Label labelFile;
-        private TextBox textBoxFile;
+        private TextEdit textBoxFile;
         private SimpleButton buttonBrowse;
         private Label labelCompany;
-        private ComboBox comboBoxCompany;
+        private ComboBoxEdit comboBoxCompany;
         private SimpleButton buttonImport;
         private SimpleButton buttonClose;
+
+        // The companies in the order of the list's items.
+        private DataView aCompanyList;
 
         public FormImport()
         {
@@ -46,24 +49,35 @@ namespace MelneTra.Forms.Import
 
         /// <summary>
         /// Lists the companies by name and keeps the shown company, or else picks the last selected
-        /// one; FormExport uses it too.
+        /// one; returns the companies in the order of the items. FormExport uses it too.
         /// </summary>
-        internal static void mFillCompanyList(ComboBox pCombo)
+        internal static DataView mFillCompanyList(ComboBoxEdit pCombo)
         {
             string aName = pCombo.Text != "" ? pCombo.Text : Settings.Default.LastSelectedCompany ?? "";
             FentatroLocalDatabaseDataSet.tbl_companyDataTable aCompanies = new FentatroLocalDatabaseDataSet.tbl_companyDataTable();
             new tbl_companyTableAdapter().Fill(aCompanies);
             aCompanies.DefaultView.Sort = "c_company_name";
-            pCombo.DisplayMember = "c_company_name";
-            pCombo.ValueMember = "guid_company_id";
-            pCombo.DataSource = aCompanies.DefaultView;
-            pCombo.SelectedIndex = pCombo.FindStringExact(aName);
+            pCombo.Properties.Items.Clear();
+            foreach (DataRowView aCompany in aCompanies.DefaultView)
+            {
+                pCombo.Properties.Items.Add(aCompany["c_company_name"]);
+            }
+            pCombo.SelectedIndex = pCombo.Properties.Items.IndexOf(aName);
+            return aCompanies.DefaultView;
+        }
+
+        /// <summary>
+        /// The guid of the company chosen in the list filled by mFillCompanyList, or null.
+        /// </summary>
+        internal static string mCompanyGuid(ComboBoxEdit pCombo, DataView pCompanies)
+        {
+            return pCombo.SelectedIndex >= 0 ? pCompanies[pCombo.SelectedIndex]["guid_company_id"] as string : null;
         }
 
         private void FormImport_Load(object sender, EventArgs e)
         {
             this.mAdjustCulture(false);
-            mFillCompanyList(this.comboBoxCompany);
+            this.aCompanyList = mFillCompanyList(this.comboBoxCompany);
         }
 
         private void buttonBrowse_Click(object sender, EventArgs e)
@@ -112,7 +126,7 @@ namespace MelneTra.Forms.Import
             {
                 return ImportExportGlobalIdentifiers.ConstMessageCSVFIleNotRecognized;
             }
-            string aCompanyGuid = this.comboBoxCompany.SelectedValue as string;
+            string aCompanyGuid = mCompanyGuid(this.comboBoxCompany, this.aCompanyList);
             if (!aCompanyFile && aCompanyGuid == null)
             {
                 return ImportExportGlobalIdentifiers.ConstMessageChooseRelatedCompanyFromList;
@@ -179,7 +193,7 @@ namespace MelneTra.Forms.Import
             if (aCompanyFile)
             {
                 aCompanyAdapter.Update(aCompanies);
-                mFillCompanyList(this.comboBoxCompany);
+                this.aCompanyList = mFillCompanyList(this.comboBoxCompany);
             }
             else
             {
@@ -269,10 +283,10 @@ namespace MelneTra.Forms.Import
         private void InitializeComponent()
         {
             this.labelFile = new Label();
-            this.textBoxFile = new TextBox();
+            this.textBoxFile = new TextEdit();
             this.buttonBrowse = new SimpleButton();
             this.labelCompany = new Label();
-            this.comboBoxCompany = new ComboBox();
+            this.comboBoxCompany = new ComboBoxEdit();
             this.buttonImport = new SimpleButton();
             this.buttonClose = new SimpleButton();
             base.SuspendLayout();
@@ -294,9 +308,9 @@ namespace MelneTra.Forms.Import
             this.labelCompany.Location = new Point(12, 45);
             this.labelCompany.Name = "labelCompany";
             this.labelCompany.Text = "Company";
-            this.comboBoxCompany.DropDownStyle = ComboBoxStyle.DropDownList;
             this.comboBoxCompany.Location = new Point(90, 42);
             this.comboBoxCompany.Name = "comboBoxCompany";
+            this.comboBoxCompany.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.comboBoxCompany.Size = new Size(336, 21);
             this.comboBoxCompany.TabIndex = 2;
             this.buttonImport.Location = new Point(270, 80);

@@ -367,6 +367,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rowHandle >= 0 && rowHandle < RowCount ? rows[rowHandle] : null;
         }
 
+        // The type of the column's field, or null while the view has no rows to show.
+        internal Type FieldType(GridColumn column)
+        {
+            return Data != null && data.Table.Columns.Contains(column.FieldName) ? data.Table.Columns[column.FieldName].DataType : null;
+        }
+
         private static object Value(DataRowView row, string fieldName)
         {
             return row != null && fieldName != null && row.Row.Table.Columns.Contains(fieldName) ? row[fieldName] : null;

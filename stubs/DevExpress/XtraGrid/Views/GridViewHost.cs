@@ -1,7 +1,7 @@
 // Part of the DevExpress.XtraGrid stand-in, no DevExpress type: the DataGridView that shows a GridView.
 // Virtual mode over the view's rows, the auto-filter row on top and, when the view's level has child levels, a tab
 // page per level below it holding the detail views of the focused row. Lookup cells pick their value from a drop-down
-// list, popup-container cells drop down their popup control.
+// list, popup-container cells drop down their popup control, cells of a bool field are check boxes.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -45,6 +45,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 DataGridViewColumn d = c.ColumnEdit is RepositoryItemPopupContainerEdit
                     ? new DataGridViewButtonColumn { Text = "...", UseColumnTextForButtonValue = true }
+                    : view.FieldType(c) == typeof(bool) ? new DataGridViewCheckBoxColumn()
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 d.HeaderText = c.OptionsColumn.ShowCaption ? c.Caption : "";
                 d.Width = c.Width;
@@ -214,7 +215,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < Off) e.CellStyle.BackColor = Color.LightYellow;
-            else if (e.Value != null && e.ColumnIndex >= 0 && !(Columns[e.ColumnIndex] is DataGridViewButtonColumn))
+            else if (e.Value != null && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewTextBoxColumn)
             {
                 e.Value = GridView.DisplayText(Col(e.ColumnIndex), e.Value);
                 e.FormattingApplied = true;

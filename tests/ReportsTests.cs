@@ -208,7 +208,7 @@ namespace MelneTra.Tests
                     manager.Show();
                     var companies = mFind<DevExpress.XtraEditors.ComboBoxEdit>(manager, "comboboxCompany");
                     companies.SelectedIndex = companies.Properties.Items.IndexOf("Company " + company);
-                    var visits = (System.Data.DataTable)mFind<DataGridView>(manager, "gridVisits").DataSource;
+                    var visits = (System.Data.DataTable)mFind<DevExpress.XtraGrid.GridControl>(manager, "gridVisits").DataSource;
                     Assert.Equal(2, visits.Rows.Count);
                     visits.Select("c_last_name = 'Stored'")[0]["boolvirtual_checked_for_print"] = true;
                     mFind<Button>(manager, "buttonIndividualReport").PerformClick();

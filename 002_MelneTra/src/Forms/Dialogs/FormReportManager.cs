@@ -1,6 +1,11 @@
 namespace MelneTra.Forms.Dialogs
 {
     using DevExpress.XtraEditors;
+    using DevExpress.XtraEditors.Repository;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Base;
+    using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraPrinting.Preview;
     using MelneTra.Database.Results;
@@ -26,12 +31,14 @@ namespace MelneTra.Forms.Dialogs
         private DateEdit dateeditFrom;
         private Label labelTo;
         private DateEdit dateeditTo;
-        private DataGridView gridVisits;
-        private DataGridViewCheckBoxColumn columnChecked;
-        private DataGridViewTextBoxColumn columnLastName;
-        private DataGridViewTextBoxColumn columnFirstName;
-        private DataGridViewTextBoxColumn columnDate;
-        private DataGridViewTextBoxColumn columnResult;
+        private GridControl gridVisits;
+        private GridView gridviewVisits;
+        private GridColumn columnChecked;
+        private GridColumn columnLastName;
+        private GridColumn columnFirstName;
+        private GridColumn columnDate;
+        private GridColumn columnResult;
+        private RepositoryItemLookUpEdit repositoryitemlookupeditResult;
         private RadioGroup radiogroupReportType;
         private SimpleButton buttonDailyReport;
         private SimpleButton buttonIndividualReport;
@@ -41,6 +48,7 @@ namespace MelneTra.Forms.Dialogs
 
         private FentatroLocalDatabaseDataSet.tbl_companyDataTable aCompanyTable = new FentatroLocalDatabaseDataSet.tbl_companyDataTable();
         private FentatroLocalDatabaseDataSet.tbl_Report_Manager_dataDataTable aReportManagerTable = new FentatroLocalDatabaseDataSet.tbl_Report_Manager_dataDataTable();
+        private FentatroLocalDatabaseDataSet.tbl_visit_result_typeDataTable aVisitResultTypeTable = new FentatroLocalDatabaseDataSet.tbl_visit_result_typeDataTable();
 
         public void mAdjustCulture(bool pIncremental)
         {
@@ -77,6 +85,12 @@ namespace MelneTra.Forms.Dialogs
             try
             {
                 this.mAdjustCulture(false);
+                // The visit result type (1 Ineligible, 2 Unsuccessful, 3 Successful) shows by its name.
+                new tbl_visit_result_typeTableAdapter().Fill(this.aVisitResultTypeTable);
+                foreach (FentatroLocalDatabaseDataSet.tbl_visit_result_typeRow tResultType in this.aVisitResultTypeTable.Rows)
+                {
+                    tResultType.c_visit_result_type_meaning = LanguageDB.mGetValue(((VisitResultTypeEnum)tResultType.int_visit_result_type_id).ToString());
+                }
                 new tbl_companyTableAdapter().Fill(this.aCompanyTable);
                 foreach (FentatroLocalDatabaseDataSet.tbl_companyRow tCompany in this.aCompanyTable.Rows)
                 {
@@ -145,7 +159,7 @@ namespace MelneTra.Forms.Dialogs
 
         private string[] mVisitIds(bool pCheckedOnly)
         {
-            this.gridVisits.EndEdit();
+            this.gridviewVisits.UpdateCurrentRow();
             List<string> tVisitIds = new List<string>();
             foreach (FentatroLocalDatabaseDataSet.tbl_Report_Manager_dataRow tRow in this.aReportManagerTable.Rows)
             {
@@ -189,18 +203,6 @@ namespace MelneTra.Forms.Dialogs
             }
         }
 
-        /// <summary>
-        /// Shows the visit result type (1 Ineligible, 2 Unsuccessful, 3 Successful) by its name.
-        /// </summary>
-        private void gridVisits_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            if (e.ColumnIndex == this.columnResult.Index && e.Value is int)
-            {
-                e.Value = LanguageDB.mGetValue(((VisitResultTypeEnum)(int)e.Value).ToString());
-                e.FormattingApplied = true;
-            }
-        }
-
         private void InitializeComponent()
         {
             this.panelSelection = new Panel();
@@ -210,12 +212,14 @@ namespace MelneTra.Forms.Dialogs
             this.dateeditFrom = new DateEdit();
             this.labelTo = new Label();
             this.dateeditTo = new DateEdit();
-            this.gridVisits = new DataGridView();
-            this.columnChecked = new DataGridViewCheckBoxColumn();
-            this.columnLastName = new DataGridViewTextBoxColumn();
-            this.columnFirstName = new DataGridViewTextBoxColumn();
-            this.columnDate = new DataGridViewTextBoxColumn();
-            this.columnResult = new DataGridViewTextBoxColumn();
+            this.gridVisits = new GridControl();
+            this.gridviewVisits = new GridView();
+            this.columnChecked = new GridColumn();
+            this.columnLastName = new GridColumn();
+            this.columnFirstName = new GridColumn();
+            this.columnDate = new GridColumn();
+            this.columnResult = new GridColumn();
+            this.repositoryitemlookupeditResult = new RepositoryItemLookUpEdit();
             this.radiogroupReportType = new RadioGroup();
             this.buttonDailyReport = new SimpleButton();
             this.buttonIndividualReport = new SimpleButton();
@@ -224,6 +228,8 @@ namespace MelneTra.Forms.Dialogs
             this.printbarmanagerReport = new PrintBarManager();
             this.panelSelection.SuspendLayout();
             ((ISupportInitialize)(this.gridVisits)).BeginInit();
+            ((ISupportInitialize)(this.gridviewVisits)).BeginInit();
+            ((ISupportInitialize)(this.repositoryitemlookupeditResult)).BeginInit();
             base.SuspendLayout();
             this.panelSelection.Controls.Add(this.labelCompany);
             this.panelSelection.Controls.Add(this.comboboxCompany);
@@ -267,38 +273,53 @@ namespace MelneTra.Forms.Dialogs
             this.dateeditTo.Size = new Size(170, 22);
             this.dateeditTo.TabIndex = 2;
             this.dateeditTo.EditValueChanged += new EventHandler(this.mFillVisits);
-            this.gridVisits.AllowUserToAddRows = false;
-            this.gridVisits.AllowUserToDeleteRows = false;
             this.gridVisits.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.gridVisits.AutoGenerateColumns = false;
-            this.gridVisits.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            this.gridVisits.Columns.AddRange(new DataGridViewColumn[] { this.columnChecked, this.columnLastName, this.columnFirstName, this.columnDate, this.columnResult });
             this.gridVisits.Location = new Point(10, 125);
+            this.gridVisits.MainView = this.gridviewVisits;
             this.gridVisits.Name = "gridVisits";
-            this.gridVisits.RowHeadersVisible = false;
+            this.gridVisits.RepositoryItems.AddRange(new RepositoryItem[] { this.repositoryitemlookupeditResult });
             this.gridVisits.Size = new Size(360, 450);
             this.gridVisits.TabIndex = 3;
-            this.gridVisits.CellFormatting += new DataGridViewCellFormattingEventHandler(this.gridVisits_CellFormatting);
-            this.columnChecked.DataPropertyName = "boolvirtual_checked_for_print";
-            this.columnChecked.HeaderText = "";
+            this.gridVisits.ViewCollection.AddRange(new BaseView[] { this.gridviewVisits });
+            this.gridviewVisits.Columns.AddRange(new GridColumn[] { this.columnChecked, this.columnLastName, this.columnFirstName, this.columnDate, this.columnResult });
+            this.gridviewVisits.GridControl = this.gridVisits;
+            this.gridviewVisits.Name = "gridviewVisits";
+            this.gridviewVisits.OptionsView.ShowGroupPanel = false;
+            this.columnChecked.Caption = "";
+            this.columnChecked.FieldName = "boolvirtual_checked_for_print";
             this.columnChecked.Name = "columnChecked";
-            this.columnChecked.FillWeight = 30;
-            this.columnLastName.DataPropertyName = "c_last_name";
-            this.columnLastName.HeaderText = "Last name";
+            this.columnChecked.Visible = true;
+            this.columnChecked.VisibleIndex = 0;
+            this.columnChecked.Width = 30;
+            this.columnLastName.Caption = "Last name";
+            this.columnLastName.FieldName = "c_last_name";
             this.columnLastName.Name = "columnLastName";
-            this.columnLastName.ReadOnly = true;
-            this.columnFirstName.DataPropertyName = "c_first_name";
-            this.columnFirstName.HeaderText = "First name";
+            this.columnLastName.OptionsColumn.AllowEdit = false;
+            this.columnLastName.Visible = true;
+            this.columnLastName.VisibleIndex = 1;
+            this.columnFirstName.Caption = "First name";
+            this.columnFirstName.FieldName = "c_first_name";
             this.columnFirstName.Name = "columnFirstName";
-            this.columnFirstName.ReadOnly = true;
-            this.columnDate.DataPropertyName = "dt_visit_date";
-            this.columnDate.HeaderText = "Date";
+            this.columnFirstName.OptionsColumn.AllowEdit = false;
+            this.columnFirstName.Visible = true;
+            this.columnFirstName.VisibleIndex = 2;
+            this.columnDate.Caption = "Date";
+            this.columnDate.FieldName = "dt_visit_date";
             this.columnDate.Name = "columnDate";
-            this.columnDate.ReadOnly = true;
-            this.columnResult.DataPropertyName = "int_visit_result_type_id";
-            this.columnResult.HeaderText = "Result";
+            this.columnDate.OptionsColumn.AllowEdit = false;
+            this.columnDate.Visible = true;
+            this.columnDate.VisibleIndex = 3;
+            this.columnResult.Caption = "Result";
+            this.columnResult.ColumnEdit = this.repositoryitemlookupeditResult;
+            this.columnResult.FieldName = "int_visit_result_type_id";
             this.columnResult.Name = "columnResult";
-            this.columnResult.ReadOnly = true;
+            this.columnResult.OptionsColumn.AllowEdit = false;
+            this.columnResult.Visible = true;
+            this.columnResult.VisibleIndex = 4;
+            this.repositoryitemlookupeditResult.DataSource = this.aVisitResultTypeTable;
+            this.repositoryitemlookupeditResult.DisplayMember = "c_visit_result_type_meaning";
+            this.repositoryitemlookupeditResult.Name = "repositoryitemlookupeditResult";
+            this.repositoryitemlookupeditResult.ValueMember = "int_visit_result_type_id";
             this.radiogroupReportType.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.radiogroupReportType.Location = new Point(10, 585);
             this.radiogroupReportType.Name = "radiogroupReportType";
@@ -340,6 +361,8 @@ namespace MelneTra.Forms.Dialogs
             this.panelSelection.ResumeLayout(false);
             this.panelSelection.PerformLayout();
             ((ISupportInitialize)(this.gridVisits)).EndInit();
+            ((ISupportInitialize)(this.gridviewVisits)).EndInit();
+            ((ISupportInitialize)(this.repositoryitemlookupeditResult)).EndInit();
             base.ResumeLayout(false);
         }
     }

@@ -219,15 +219,13 @@ namespace MelneTra.Tests
         [Fact]
         public void J3_3_TheMainWindowsLanguageComboTranslatesWelcome()
         {
-            mAddGerman();
             FormMain.Instance.mUpdateDisplay(ViewEnum.Welcome);
             ComboBox combo = FormMain.Instance.comboboxLanguage;
-            combo.SelectedIndex = combo.Items.IndexOf("Deutsch");
+            combo.SelectedIndex = combo.Items.IndexOf("Français");
             Assert.Equal(2, mLanguageID());
-            Assert.Equal("de-DE", InfoClass.Instance.Culture.Name);
-            Assert.StartsWith("de:Good", mWelcome("labelHello"));
-            DateTime today = DateTime.Today;
-            Assert.Equal("de:Today is " + today.Day + " de:" + today.ToString("MMMM yyyy", System.Globalization.CultureInfo.InvariantCulture), mWelcome("labelToday"));
+            Assert.Equal("fr-FR", InfoClass.Instance.Culture.Name);
+            Assert.StartsWith("Bon", mWelcome("labelHello"));
+            Assert.Equal("Nous sommes le " + DateTime.Today.ToString("d MMMM yyyy", InfoClass.Instance.Culture), mWelcome("labelToday"));
 
             combo.SelectedIndex = combo.Items.IndexOf("English");
             Assert.Equal(1, mLanguageID());

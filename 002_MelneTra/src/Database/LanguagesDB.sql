@@ -17,9 +17,15 @@ INSERT INTO ControlMappings VALUES
     ('Visit', 'comboboxVisitType', 'VisitTypeEnum', 'DevExpress.XtraEditors.ComboBoxEdit', '', ''),
     ('ViewPersonalInformation', 'comboBoxEditGender', 'GenderEnum', 'DevExpress.XtraEditors.ComboBoxEdit', '', '');
 
+-- The titles of the two ear-test views: Tests.mLoad names groupcontrolView after the view, and the
+-- title is the one the navigation bar shows for that view.
+INSERT INTO ControlMappings VALUES
+    ('Tests', 'RightEar', '', 'DevExpress.XtraEditors.GroupControl', 'AttenuationMeasurementRightEar', ''),
+    ('Tests', 'LeftEar', '', 'DevExpress.XtraEditors.GroupControl', 'AttenuationMeasurementLeftEar', '');
+
 -- An English and a French text for every key the program looks up: the literal keys of
--- LanguageDB.mGetValue, the enum member names it translates, Month1..Month12 and the chart series
--- names. Product names stay as they are.
+-- LanguageDB.mGetValue, the enum member names it translates, Month1..Month12, the chart series
+-- names and the texts of the ControlMappings rows. Product names stay as they are.
 INSERT INTO Translations (Field, Language1, Language2) VALUES
     ('Rating', 'Rating', 'Évaluation'),
     ('Results_WarningPARDifference', 'The PAR of the two ears differs by more than 6 dB. Check the fit of both earplugs.', 'Le PAR des deux oreilles diffère de plus de 6 dB. Vérifiez la mise en place des deux bouchons.'),
@@ -124,6 +130,8 @@ INSERT INTO Translations (Field, Language1, Language2) VALUES
     ('Questionnaire', 'Questionnaire', 'Questionnaire'),
     ('Regular', 'Regular', 'Standard'),
     ('Results_ManualFilterSelectionWarning', 'You chose a filter other than the recommended one.', 'Vous avez choisi un filtre autre que celui recommandé.'),
+    ('AttenuationMeasurementRightEar', 'Attenuation Measurement on the Right Ear', 'Mesure de l''atténuation sur l''oreille droite'),
+    ('AttenuationMeasurementLeftEar', 'Attenuation Measurement on the Left Ear', 'Mesure de l''atténuation sur l''oreille gauche'),
     ('Right', 'Right', 'Droite'),
     ('RightFilter', 'Right filter', 'Filtre droit'),
     ('S1', 'S1', 'S1'),

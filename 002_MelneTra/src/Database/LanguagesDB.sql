@@ -129,7 +129,7 @@ INSERT INTO Translations (Field, Language1, Language2) VALUES
     ('PushtofitFoam', 'Push-to-fit foam', 'Mousse à tige'),
     ('Questionnaire', 'Questionnaire', 'Questionnaire'),
     ('Regular', 'Regular', 'Standard'),
-    ('Results_ManualFilterSelectionWarning', 'You chose a filter other than the recommended one.', 'Vous avez choisi un filtre autre que celui recommandé.'),
+    ('Results_ManualFilterSelectionWarning', 'An ear has more than one filter to choose from: you can pick its filter by hand. The recommended filter is preselected.', 'Plusieurs filtres sont proposés pour une oreille : vous pouvez choisir son filtre manuellement. Le filtre recommandé est présélectionné.'),
     ('AttenuationMeasurementRightEar', 'Attenuation Measurement on the Right Ear', 'Mesure de l''atténuation sur l''oreille droite'),
     ('AttenuationMeasurementLeftEar', 'Attenuation Measurement on the Left Ear', 'Mesure de l''atténuation sur l''oreille gauche'),
     ('Right', 'Right', 'Droite'),

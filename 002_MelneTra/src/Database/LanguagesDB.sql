@@ -77,7 +77,7 @@ INSERT INTO Translations (Field, Language1, Language2) VALUES
     ('EmployeeName', 'Employee name', 'Nom de l''employé'),
     ('EmployeeSignature', 'Employee signature', 'Signature de l''employé'),
     ('EnterSensitivity', 'Enter sensitivity', 'Saisir la sensibilité'),
-    ('EnterSerialNumber', 'Enter serial number', 'Saisir le numéro de série'),
+    ('EnterSerialNumber', 'Enter serial number', 'Saisir n° de série'),
     ('ExtendedReport', 'Extended report', 'Rapport détaillé'),
     ('Fail', 'Fail', 'Échec'),
     ('FirmwareUpdate_caption', 'Firmware update', 'Mise à jour du micrologiciel'),

@@ -200,7 +200,7 @@ namespace MelneTra.Tests
                 applyEnabled[1] = apply.Enabled;
                 first.Text = "Ann";
                 ComboBox language = Screens.Find<ComboBox>(view, "comboboxLanguage");
-                language.SelectedIndex = language.Items.IndexOf("Deutsch");
+                language.SelectedIndex = language.Items.IndexOf("Français");
                 previewed = mLanguageID();
                 apply.PerformClick();
             });
@@ -210,9 +210,9 @@ namespace MelneTra.Tests
             var row = mImplementers().FindByc_implementer_code_id(EncryptDecryptMgr.Encrypt("OPTN1234"));
             Assert.Equal("Ann", EncryptDecryptMgr.Decrypt(row.c_first_name));
             Assert.Equal(2, row.int_language_id);
-            Assert.Equal("Deutsch", FormMain.Instance.comboboxLanguage.Text);
+            Assert.Equal("Français", FormMain.Instance.comboboxLanguage.Text);
             Assert.Equal(2, mLanguageID());
-            Assert.StartsWith("de:", mWelcome("labelHello"));
+            Assert.StartsWith("Bon", mWelcome("labelHello"));
             FormMain.Instance.comboboxLanguage.Text = "English";
         }
 

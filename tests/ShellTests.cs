@@ -208,7 +208,7 @@ namespace MelneTra.Tests
                 applyEnabled[1] = apply.Enabled;
                 first.Text = "Ann";
                 ComboBox language = Screens.Find<ComboBox>(view, "comboboxLanguage");
-                language.SelectedIndex = language.Items.IndexOf("Deutsch");
+                language.SelectedIndex = language.Items.IndexOf("Français");
                 previewed = mLanguageID();
                 apply.PerformClick();
             });
@@ -218,24 +218,22 @@ namespace MelneTra.Tests
             var row = mImplementers().FindByc_implementer_code_id(EncryptDecryptMgr.Encrypt("OPTN1234"));
             Assert.Equal("Ann", EncryptDecryptMgr.Decrypt(row.c_first_name));
             Assert.Equal(2, row.int_language_id);
-            Assert.Equal("Deutsch", FormMain.Instance.comboboxLanguage.Text);
+            Assert.Equal("Français", FormMain.Instance.comboboxLanguage.Text);
             Assert.Equal(2, mLanguageID());
-            Assert.StartsWith("de:", mWelcome("labelHello"));
+            Assert.StartsWith("Bon", mWelcome("labelHello"));
             FormMain.Instance.comboboxLanguage.Text = "English";
         }
 
         [Fact]
         public void J3_3_TheMainWindowsLanguageComboTranslatesWelcome()
         {
-            mAddGerman();
             FormMain.Instance.mUpdateDisplay(ViewEnum.Welcome);
             ComboBox combo = FormMain.Instance.comboboxLanguage;
-            combo.SelectedIndex = combo.Items.IndexOf("Deutsch");
+            combo.SelectedIndex = combo.Items.IndexOf("Français");
             Assert.Equal(2, mLanguageID());
-            Assert.Equal("de-DE", InfoClass.Instance.Culture.Name);
-            Assert.StartsWith("de:Good", mWelcome("labelHello"));
-            DateTime today = DateTime.Today;
-            Assert.Equal("de:Today is " + today.Day + " de:" + today.ToString("MMMM yyyy", System.Globalization.CultureInfo.InvariantCulture), mWelcome("labelToday"));
+            Assert.Equal("fr-FR", InfoClass.Instance.Culture.Name);
+            Assert.StartsWith("Bon", mWelcome("labelHello"));
+            Assert.Equal("Nous sommes le " + DateTime.Today.ToString("d MMMM yyyy", InfoClass.Instance.Culture), mWelcome("labelToday"));
 
             combo.SelectedIndex = combo.Items.IndexOf("English");
             Assert.Equal(1, mLanguageID());

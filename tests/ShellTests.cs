@@ -2,7 +2,6 @@ namespace MelneTra.Tests
 {
     using System;
     using System.Collections.Generic;
-    using System.Diagnostics;
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.IO;
@@ -57,20 +56,6 @@ namespace MelneTra.Tests
             }
         }
 
-        /// <summary>
-        /// Adds a second active language whose texts are the English ones marked "de:", then loads
-        /// the main window again, as a start with that language database would.
-        /// </summary>
-        private static void mAddGerman()
-        {
-            if (LanguageDB.mGetLanguages().Length > 1) return;
-            string db = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "PELDERIO", "MelneTra", "LanguagesDB.db");
-            Process.Start(new ProcessStartInfo("sqlite3", "\"" + db + "\" \"INSERT INTO Languages VALUES (2, 'Deutsch', 1, 0, 'de-DE', 'Tahoma'); " +
-                "ALTER TABLE Translations ADD COLUMN Language2 TEXT; UPDATE Translations SET Language2 = 'de:' || Language1;\"") { UseShellExecute = false }).WaitForExit();
-            LanguageDB.mFillAll();
-            typeof(FormMain).GetMethod("mLoad", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(FormMain.Instance, null);
-        }
-
         private static int mLanguageID()
         {
             return Convert.ToInt32(InfoClass.Instance.Language["ID"]);
@@ -92,7 +77,6 @@ namespace MelneTra.Tests
         [Fact]
         public void J1_1_PickingACodeSwitchesToItsLanguageAndLoginTakesTheImplementer()
         {
-            mAddGerman();
             mImplementer("LOGN1234", "Lena", 2);
             mImplementer("LOGO1234", "Olaf", 1);
             FormLogin login = mShowLogin();
@@ -189,7 +173,6 @@ namespace MelneTra.Tests
         [Fact]
         public void J16_OptionsDiscardsOrAppliesThePersonalInformationAndTheLanguage()
         {
-            mAddGerman();
             InfoClass.Instance.ImplementerCode = "OPTN1234";
             mImplementer("OPTN1234", "Olga", 1);
             FormMain.Instance.mUpdateDisplay(ViewEnum.Welcome);

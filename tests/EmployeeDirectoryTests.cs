@@ -280,15 +280,19 @@ namespace MelneTra.Tests
             FormMain.Instance.aNavigator.SetStatus(ViewEnum.Visit, NavStatusEnum.Enable);
             Assert.Empty(Dialogs.Answer(() => FormMain.Instance.mUpdateDisplay(ViewEnum.Visit), "OK"));
             string name = "Closing " + GuidKeyGenerator.mNewGuidKey();
+            List<bool> refused = new List<bool>();
             Screens.InModal(() => Screens.Raise(Screens.Find<Control>(FormMain.Instance, "buttonEmployeeDirectory"), "Click", EventArgs.Empty), directory =>
             {
                 ViewEmployee shown = Screens.All<ViewEmployee>(directory).Single();
                 Assert.True(Screens.Find<SimpleButton>(shown, "simplebuttonImportFromCSVFile").Visible);
+                directory.FormClosing += (s, e) => refused.Add(e.Cancel);
                 Screens.Find<SimpleButton>(shown, "simplebuttonAddCompany").PerformClick();
                 Type(shown.gridViewCompany, "c_company_name", name);
+                directory.Close();
                 Type(shown.gridViewCompany, "c_country", "ITA");
                 directory.Close();
             });
+            Assert.Equal(new[] { true, false }, refused);
             Assert.Single(Stored(new Data.tbl_companyDataTable(), new tbl_companyTableAdapter().Fill, "c_company_name", name));
             GridView companies = Screens.All<ViewEmployee>(Screens.CurrentView()).Single().gridViewCompany;
             Assert.Contains(name, Enumerable.Range(0, companies.RowCount).Select(i => companies.GetDataRow(i)["c_company_name"]));

@@ -13,6 +13,8 @@ namespace DevExpress.XtraEditors
         public SimpleButton()
         {
             Appearance = AppearanceObject.For(this);
+            // The text colour comes from the button's own appearance, not from its parent's ForeColor.
+            ForeColor = SystemColors.ControlText;
             TextImageRelation = TextImageRelation.ImageBeforeText;
         }
 

@@ -469,8 +469,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (value == null || value is DBNull) return "";
             RepositoryItem edit = column == null ? null : column.ColumnEdit;
             if (edit is RepositoryItemLookUpEdit)
+            {
                 foreach (KeyValuePair<object, string> i in LookUpItems((RepositoryItemLookUpEdit)edit))
                     if (Convert.ToString(i.Key) == Convert.ToString(value)) return i.Value;
+                return ""; // a value that matches no item shows nothing
+            }
             if (edit is RepositoryItemDateEdit && value is DateTime)
                 return ((DateTime)value).ToString(((RepositoryItemDateEdit)edit).DisplayFormat.FormatString ?? "d");
             return Convert.ToString(value);

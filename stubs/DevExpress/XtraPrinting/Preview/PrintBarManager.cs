@@ -6,6 +6,7 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraPrinting.Preview
 {
@@ -78,7 +79,15 @@ namespace DevExpress.XtraPrinting.Preview
             {
                 if (dialog.ShowDialog(form) == DialogResult.OK)
                 {
-                    document.Print();
+                    // A printing error, e.g. no printer installed, is shown and the preview goes on.
+                    try
+                    {
+                        document.Print();
+                    }
+                    catch (InvalidPrinterException ex)
+                    {
+                        XtraMessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }

@@ -165,6 +165,9 @@ namespace MelneTra.Tests
         [Fact]
         public void J5_2_J6_1_WelcomeOffersANewerFirmwareWhoseUpdateRunsThroughItsSteps()
         {
+            // The unit keeps what was flashed into it in the stand-in's state file; without it, it has 1.04.
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FentaTroDLL.state"));
+            Assert.True(new FormHWDetect().mDetectHardware());
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "PELDERIO", "MelneTra", "update", "M10_1_05.m10");
             File.WriteAllText(file, "");
             FormFirmwareUpdate dialog = null;

@@ -1,14 +1,19 @@
 /* Stand-in for the measuring unit and its native driver FentaTroDLL: the ten functions that
  * HWClass calls, answering as a plugged-in unit. Sequence synthesises its spectra from the audio
  * parameters last set (speaker level, mic gains, reverse) and its step count; the acoustics are a
- * plain labelled model, not the real device's. Errors return FentaTroDLLStatusEnum values (a.cs).
+ * plain labelled model, not the real device's. Like a unit, it keeps the firmware flashed into it
+ * across starts, in a small state file of its own: FentaTroDLL.state beside libFentaTroDLL.so (one
+ * line, "firmware 1.05"; without the file the unit has its factory firmware 1.04). Errors return
+ * FentaTroDLLStatusEnum values (a.cs).
  * Built by FentaTroDLL.targets into libFentaTroDLL.so beside MelneTra.exe. */
+#define _GNU_SOURCE
+#include <dlfcn.h>
 #include <math.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <string.h>
 
-enum { SUCCESS = 0, BAD_USB_HANDLE = 15001, UPGFIRM_BAD_PATHNAME = 15019,
+enum { SUCCESS = 0, BAD_USB_HANDLE = 15001, UPGFIRM_BAD_PATHNAME = 15019, UPGFIRM_CANT_MAKE = 15020,
        UPGFIRM_FILE_NOT_FOUND = 15021, STARTAUDIO = 15028, STSEQ_BAD_PARAM = 15037,
        SETAUDIO_BAD_PARAM = 15038, FLASH_OK = 52225 };
 
@@ -23,8 +28,8 @@ typedef struct {
 #define PCB 3
 #define UNIT 10457
 #define NOISE_DB 25.0   /* background level at both microphones, dB SPL */
+#define FACTORY_FIRMWARE 104    /* in hundredths, until a flash writes the state file */
 
-static float sFirmware = 1.04f;
 static uint16_t sMode;
 static int sUnplugOnce;         /* set by a flash: the unit restarts, so one open fails */
 static int sAudioSet;
@@ -99,6 +104,33 @@ int32_t Sequence(uint32_t pNbSteps, uint32_t pAlpha, uint32_t pDebug, float *pPH
     return SUCCESS;
 }
 
+/* Opens the state file, FentaTroDLL.state in the folder of this library (found with dladdr). */
+static FILE *state(const char *pMode)
+{
+    char path[4096];
+    Dl_info info;
+    const char *slash;
+    if (!dladdr((void *)state, &info) || !info.dli_fname || !(slash = strrchr(info.dli_fname, '/')))
+        return fopen("FentaTroDLL.state", pMode);
+    if (snprintf(path, sizeof path, "%.*s/FentaTroDLL.state", (int)(slash - info.dli_fname),
+                 info.dli_fname) >= (int)sizeof path)
+        return NULL;
+    return fopen(path, pMode);
+}
+
+/* The firmware in hundredths: as the state file says, else the factory one. */
+static int firmware(void)
+{
+    int major, minor, version = FACTORY_FIRMWARE;
+    FILE *file = state("r");
+    if (file) {
+        if (fscanf(file, "firmware %d.%d", &major, &minor) == 2)
+            version = major * 100 + minor;
+        fclose(file);
+    }
+    return version;
+}
+
 static void serial(char *buf, size_t len) { snprintf(buf, len, "%02d-%06d", PCB, UNIT); }
 
 int32_t GetZenrezaInfos(int32_t *pProjectNumber, int32_t *pPCBVersion, int32_t *pUnitNumber,
@@ -110,7 +142,7 @@ int32_t GetZenrezaInfos(int32_t *pProjectNumber, int32_t *pPCBVersion, int32_t *
     *pUnitNumber = UNIT;
     *pUnitSensitivity = 706.5f;
     *pZenrezaMode = (int16_t)sMode;
-    *pFirmwareVersion = sFirmware;
+    *pFirmwareVersion = firmware() / 100.0f;
     serial(pSerialNumberString, 100);
     *pDLLVersion = 1.2f;
     return SUCCESS;
@@ -130,8 +162,8 @@ int32_t GetUnitId(UNITIDSTRUCT *pUnitId)
 }
 
 /* Flashes the version that the file name holds before its dot ("M10_1_05.m10" is 1.05), as
- * Welcome reads it; the serial passed is not checked. Then the unit restarts: the next open
- * fails once, as if unplugged, and the opens after it succeed. */
+ * Welcome reads it, into the state file; the serial passed is not checked. Then the unit restarts:
+ * the next open fails once, as if unplugged, and the opens after it succeed. */
 int32_t UpdateFirmware(const char *pM10File, int32_t *pReturnCode, const char *pSerialNumberString,
                        int32_t pSerialNbrLength)
 {
@@ -151,7 +183,12 @@ int32_t UpdateFirmware(const char *pM10File, int32_t *pReturnCode, const char *p
     if (!file)
         return UPGFIRM_FILE_NOT_FOUND;
     fclose(file);
-    sFirmware = (v[0] - '0') + ((v[2] - '0') * 10 + (v[3] - '0')) / 100.0f;
+    file = state("w");
+    if (!file)
+        return UPGFIRM_CANT_MAKE;
+    fprintf(file, "firmware %c.%c%c\n", v[0], v[2], v[3]);
+    if (fclose(file) != 0)
+        return UPGFIRM_CANT_MAKE;
     sUnplugOnce = 1;
     *pReturnCode = FLASH_OK;
     return SUCCESS;

@@ -60,13 +60,33 @@ namespace MelneTra.Tests
             return Dialogs.Answer(Screens.Find<Button>(pView, pButton).PerformClick, "OK");
         }
 
+        private static string mSealText()
+        {
+            string text = LanguageDB.mGetValue("ACOUSTIC_SEAL_FAILED");
+            return text != "" ? text : "ACOUSTIC_SEAL_FAILED";
+        }
+
+        /// <summary>
+        /// Starts a test, and once more when the fit does not seal: one fit in the unit's cycle of
+        /// four does not, the next one does, and the unit's count of sequences carries across tests.
+        /// </summary>
+        private static void mStartTest(Control pView)
+        {
+            List<string> boxes = mClick(pView, "simplebuttonStartTest");
+            if (boxes.Count != 0)
+            {
+                Assert.Equal(new[] { mSealText() }, boxes);
+                Assert.Empty(mClick(pView, "simplebuttonStartTest"));
+            }
+        }
+
         /// <summary>Tests and banks both ears, then goes on to Results; returns the Results view.</summary>
         private static Control mTestBothEarsAndShowResults(List<string> pBoxes)
         {
             foreach (ViewEnum ear in new[] { ViewEnum.RightEar, ViewEnum.LeftEar })
             {
                 Control view = ear == ViewEnum.RightEar ? mShowEar(ear) : Screens.CurrentView();
-                Assert.Empty(mClick(view, "simplebuttonStartTest"));
+                mStartTest(view);
                 Assert.Empty(mClick(view, "simplebuttonAdd"));
                 pBoxes.AddRange(Dialogs.Answer(FormMain.Instance.mNext, "OK"));
             }
@@ -100,7 +120,7 @@ namespace MelneTra.Tests
         {
             mNewVisit(ProductEnum.Classic);
             Control view = mShowEar(ViewEnum.RightEar);
-            Assert.Empty(mClick(view, "simplebuttonStartTest"));
+            mStartTest(view);
 
             JVX3AttenuationClass result = InfoClass.Instance.JVX3Attenuation(EarEnum.Right);
             Assert.Equal(7, result.OB_PAR.Length);
@@ -121,6 +141,26 @@ namespace MelneTra.Tests
             DevExpress.XtraCharts.ChartControl chart = Screens.All<FormPAR>(view).Single().mBuildDiagram();
             Assert.Equal("Right", chart.Series.Single().Name);
             Assert.Equal(7, chart.Series[0].Points.Count);
+
+            double first = result.PAR[0, 0];
+            mStartTest(view);
+            Assert.NotEqual(first, InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR[0, 0]);
+        }
+
+        [Fact]
+        public void J12_2_AFitThatDoesNotSealFailsTheEarAndTellsSo()
+        {
+            mNewVisit(ProductEnum.Classic);
+            Control view = mShowEar(ViewEnum.RightEar);
+            List<string> boxes = new List<string>();
+            for (int i = 0; i < 4 && boxes.Count == 0; i++)
+            {
+                boxes = mClick(view, "simplebuttonStartTest");
+            }
+            Assert.Equal(new[] { mSealText() }, boxes);
+            Assert.Equal(NavStatusEnum.Failed, Screens.Status(ViewEnum.RightEar));
+            Assert.False(Screens.Find<Control>(view, "tabcontrolCharts").Visible);
+            Assert.False(Screens.Find<Button>(view, "simplebuttonAdd").Enabled);
         }
 
         [Fact]
@@ -144,7 +184,7 @@ namespace MelneTra.Tests
         {
             mNewVisit(ProductEnum.Classic);
             Control view = mShowEar(ViewEnum.RightEar);
-            Assert.Empty(mClick(view, "simplebuttonStartTest"));
+            mStartTest(view);
             Assert.Empty(mClick(view, "simplebuttonAdd"));
 
             Assert.Single(InfoClass.Instance.JVX3Filters.BankedMeasurement(EarEnum.Right));
@@ -162,7 +202,7 @@ namespace MelneTra.Tests
         {
             mNewVisit(ProductEnum.Classic);
             Control view = mShowEar(ViewEnum.RightEar);
-            Assert.Empty(mClick(view, "simplebuttonStartTest"));
+            mStartTest(view);
             Assert.Empty(mClick(view, "simplebuttonAdd"));
             FormMain.Instance.aNavigator.SetStatus(ViewEnum.Results, NavStatusEnum.Passed);
 

@@ -1,11 +1,11 @@
 /* Stand-in for the measuring unit and its native driver FentaTroDLL: the ten functions that
  * HWClass calls, answering as a plugged-in unit. Sequence synthesises its spectra from the audio
- * parameters last set (speaker level, mic gains, reverse) and its step count; the acoustics are a
- * plain labelled model, not the real device's. Like a unit, it keeps the firmware flashed into it
- * across starts, in a small state file of its own: FentaTroDLL.state beside libFentaTroDLL.so (one
- * line, "firmware 1.05"; without the file the unit has its factory firmware 1.04). Errors return
- * FentaTroDLLStatusEnum values (a.cs).
- * Built by FentaTroDLL.targets into libFentaTroDLL.so beside MelneTra.exe. */
+ * parameters last set (speaker level, mic gains, reverse), its step count and the fit of the plug,
+ * which changes from one sequence to the next; the acoustics are a plain labelled model, not the
+ * real device's. Like a unit, it keeps the firmware flashed into it across starts, in a small state
+ * file of its own: FentaTroDLL.state beside libFentaTroDLL.so (one line, "firmware 1.05"; without
+ * the file the unit has its factory firmware 1.04). Errors return FentaTroDLLStatusEnum values
+ * (a.cs). Built by FentaTroDLL.targets into libFentaTroDLL.so beside MelneTra.exe. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <math.h>
@@ -33,6 +33,7 @@ typedef struct {
 static uint16_t sMode;
 static int sUnplugOnce;         /* set by a flash: the unit restarts, so one open fails */
 static int sAudioSet;
+static uint32_t sSequences;     /* sequences run since the driver was loaded: they choose the fit */
 static uint32_t sMic1, sMic2, sSpkr1, sSpkr2, sReverse;
 
 int32_t OpenFentaTroDriver(void)
@@ -64,8 +65,13 @@ static double wrap(double p) { return atan2(sin(p), cos(p)); }
 static double dbsum(double a, double b) { return 10 * log10(pow(10, a / 10) + pow(10, b / 10)); }
 
 /* Model: the speakers play at the set level (dB SPL) through a band-pass response (100 Hz - 6 kHz);
- * mic 1 is outside the ear, mic 2 inside behind the plug, which attenuates 22 dB at 125 Hz rising
+ * mic 1 is outside the ear, mic 2 inside behind the plug, which attenuates FIT dB at 125 Hz rising
  * 3 dB an octave (reverse 3 swaps the mics). Levels are in dB re the mic gain setting (SPL - gain).
+ * Fit, the stand-in's own plain rule: the plug is fitted anew for each sequence, and the count n of
+ * sequences run since the driver was loaded (calibrations too) chooses the fit in a cycle of four:
+ * FIT = 20 + 2 (n mod 4) dB for n mod 4 = 0, 1, 2; at n mod 4 = 3 the plug does not seal and the
+ * leak lets the low band in 6 dB louder (FIT = -6 dB), so that the mics' levels at 125 Hz (mic 2's
+ * gain 6 dB above mic 1's) differ by under the 3 dB JVX3_Test asks: ACOUSTIC_SEAL_FAILED.
  * Per bin k of 512 (21.53 Hz apart): PH1/PH2 = (amplitude, phase) of mic 1/2 with background noise,
  * PH3 = (amplitude, phase) of mic 1 re the speaker level, signal alone, COH = (coherence of the two mics,
  * which rises with level and steps, phase difference); LPSM1/2 = mic 1/2 power, EPSM1/2 = background
@@ -79,10 +85,12 @@ int32_t Sequence(uint32_t pNbSteps, uint32_t pAlpha, uint32_t pDebug, float *pPH
         || !pLCS || !pEPSM1 || !pEPSM2 || !pECS)
         return STSEQ_BAD_PARAM;
     double spkr = (sSpkr1 + sSpkr2) / 2.0;
+    int n = (int)(sSequences++ % 4);
+    double fit = n == 3 ? -6 : 20 + 2 * n;
     for (int k = 0; k < 512; k++) {
         double f = 21.533 * (k ? k : 1);
         double out = spkr - 10 * log10((1 + pow(100 / f, 2)) * (1 + pow(f / 6000, 2)));
-        double in = out - (22 + 3 * log2(fmax(f, 125) / 125));
+        double in = out - (fit + 3 * log2(fmax(f, 125) / 125));
         double l1 = (sReverse ? in : out) - sMic1, l2 = (sReverse ? out : in) - sMic2;
         double n1 = NOISE_DB - sMic1, n2 = NOISE_DB - sMic2;
         double p1 = wrap(-2 * M_PI * f * 0.0002), p2 = wrap(-2 * M_PI * f * 0.00025);

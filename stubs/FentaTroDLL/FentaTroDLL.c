@@ -1,14 +1,19 @@
 /* Stand-in for the measuring unit and its native driver FentaTroDLL: the ten functions that
  * HWClass calls, answering as a plugged-in unit. Sequence synthesises its spectra from the audio
- * parameters last set (speaker level, mic gains, reverse) and its step count; the acoustics are a
- * plain labelled model, not the real device's. Errors return FentaTroDLLStatusEnum values (a.cs).
- * Built by FentaTroDLL.targets into libFentaTroDLL.so beside MelneTra.exe. */
+ * parameters last set (speaker level, mic gains, reverse), its step count and the fit of the plug,
+ * which changes from one sequence to the next; the acoustics are a plain labelled model, not the
+ * real device's. Like a unit, it keeps the firmware flashed into it across starts, in a small state
+ * file of its own: FentaTroDLL.state beside libFentaTroDLL.so (one line, "firmware 1.05"; without
+ * the file the unit has its factory firmware 1.04). Errors return FentaTroDLLStatusEnum values
+ * (a.cs). Built by FentaTroDLL.targets into libFentaTroDLL.so beside MelneTra.exe. */
+#define _GNU_SOURCE
+#include <dlfcn.h>
 #include <math.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <string.h>
 
-enum { SUCCESS = 0, BAD_USB_HANDLE = 15001, UPGFIRM_BAD_PATHNAME = 15019,
+enum { SUCCESS = 0, BAD_USB_HANDLE = 15001, UPGFIRM_BAD_PATHNAME = 15019, UPGFIRM_CANT_MAKE = 15020,
        UPGFIRM_FILE_NOT_FOUND = 15021, STARTAUDIO = 15028, STSEQ_BAD_PARAM = 15037,
        SETAUDIO_BAD_PARAM = 15038, FLASH_OK = 52225 };
 
@@ -23,11 +28,12 @@ typedef struct {
 #define PCB 3
 #define UNIT 10457
 #define NOISE_DB 25.0   /* background level at both microphones, dB SPL */
+#define FACTORY_FIRMWARE 104    /* in hundredths, until a flash writes the state file */
 
-static float sFirmware = 1.04f;
 static uint16_t sMode;
 static int sUnplugOnce;         /* set by a flash: the unit restarts, so one open fails */
 static int sAudioSet;
+static uint32_t sSequences;     /* sequences run since the driver was loaded: they choose the fit */
 static uint32_t sMic1, sMic2, sSpkr1, sSpkr2, sReverse;
 
 int32_t OpenFentaTroDriver(void)
@@ -59,8 +65,13 @@ static double wrap(double p) { return atan2(sin(p), cos(p)); }
 static double dbsum(double a, double b) { return 10 * log10(pow(10, a / 10) + pow(10, b / 10)); }
 
 /* Model: the speakers play at the set level (dB SPL) through a band-pass response (100 Hz - 6 kHz);
- * mic 1 is outside the ear, mic 2 inside behind the plug, which attenuates 22 dB at 125 Hz rising
+ * mic 1 is outside the ear, mic 2 inside behind the plug, which attenuates FIT dB at 125 Hz rising
  * 3 dB an octave (reverse 3 swaps the mics). Levels are in dB re the mic gain setting (SPL - gain).
+ * Fit, the stand-in's own plain rule: the plug is fitted anew for each sequence, and the count n of
+ * sequences run since the driver was loaded (calibrations too) chooses the fit in a cycle of four:
+ * FIT = 20 + 2 (n mod 4) dB for n mod 4 = 0, 1, 2; at n mod 4 = 3 the plug does not seal and the
+ * leak lets the low band in 6 dB louder (FIT = -6 dB), so that the mics' levels at 125 Hz (mic 2's
+ * gain 6 dB above mic 1's) differ by under the 3 dB JVX3_Test asks: ACOUSTIC_SEAL_FAILED.
  * Per bin k of 512 (21.53 Hz apart): PH1/PH2 = (amplitude, phase) of mic 1/2 with background noise,
  * PH3 = (amplitude, phase) of mic 1 re the speaker level, signal alone, COH = (coherence of the two mics,
  * which rises with level and steps, phase difference); LPSM1/2 = mic 1/2 power, EPSM1/2 = background
@@ -74,10 +85,12 @@ int32_t Sequence(uint32_t pNbSteps, uint32_t pAlpha, uint32_t pDebug, float *pPH
         || !pLCS || !pEPSM1 || !pEPSM2 || !pECS)
         return STSEQ_BAD_PARAM;
     double spkr = (sSpkr1 + sSpkr2) / 2.0;
+    int n = (int)(sSequences++ % 4);
+    double fit = n == 3 ? -6 : 20 + 2 * n;
     for (int k = 0; k < 512; k++) {
         double f = 21.533 * (k ? k : 1);
         double out = spkr - 10 * log10((1 + pow(100 / f, 2)) * (1 + pow(f / 6000, 2)));
-        double in = out - (22 + 3 * log2(fmax(f, 125) / 125));
+        double in = out - (fit + 3 * log2(fmax(f, 125) / 125));
         double l1 = (sReverse ? in : out) - sMic1, l2 = (sReverse ? out : in) - sMic2;
         double n1 = NOISE_DB - sMic1, n2 = NOISE_DB - sMic2;
         double p1 = wrap(-2 * M_PI * f * 0.0002), p2 = wrap(-2 * M_PI * f * 0.00025);
@@ -99,6 +112,33 @@ int32_t Sequence(uint32_t pNbSteps, uint32_t pAlpha, uint32_t pDebug, float *pPH
     return SUCCESS;
 }
 
+/* Opens the state file, FentaTroDLL.state in the folder of this library (found with dladdr). */
+static FILE *state(const char *pMode)
+{
+    char path[4096];
+    Dl_info info;
+    const char *slash;
+    if (!dladdr((void *)state, &info) || !info.dli_fname || !(slash = strrchr(info.dli_fname, '/')))
+        return fopen("FentaTroDLL.state", pMode);
+    if (snprintf(path, sizeof path, "%.*s/FentaTroDLL.state", (int)(slash - info.dli_fname),
+                 info.dli_fname) >= (int)sizeof path)
+        return NULL;
+    return fopen(path, pMode);
+}
+
+/* The firmware in hundredths: as the state file says, else the factory one. */
+static int firmware(void)
+{
+    int major, minor, version = FACTORY_FIRMWARE;
+    FILE *file = state("r");
+    if (file) {
+        if (fscanf(file, "firmware %d.%d", &major, &minor) == 2)
+            version = major * 100 + minor;
+        fclose(file);
+    }
+    return version;
+}
+
 static void serial(char *buf, size_t len) { snprintf(buf, len, "%02d-%06d", PCB, UNIT); }
 
 int32_t GetZenrezaInfos(int32_t *pProjectNumber, int32_t *pPCBVersion, int32_t *pUnitNumber,
@@ -110,7 +150,7 @@ int32_t GetZenrezaInfos(int32_t *pProjectNumber, int32_t *pPCBVersion, int32_t *
     *pUnitNumber = UNIT;
     *pUnitSensitivity = 706.5f;
     *pZenrezaMode = (int16_t)sMode;
-    *pFirmwareVersion = sFirmware;
+    *pFirmwareVersion = firmware() / 100.0f;
     serial(pSerialNumberString, 100);
     *pDLLVersion = 1.2f;
     return SUCCESS;
@@ -130,8 +170,8 @@ int32_t GetUnitId(UNITIDSTRUCT *pUnitId)
 }
 
 /* Flashes the version that the file name holds before its dot ("M10_1_05.m10" is 1.05), as
- * Welcome reads it; the serial passed is not checked. Then the unit restarts: the next open
- * fails once, as if unplugged, and the opens after it succeed. */
+ * Welcome reads it, into the state file; the serial passed is not checked. Then the unit restarts:
+ * the next open fails once, as if unplugged, and the opens after it succeed. */
 int32_t UpdateFirmware(const char *pM10File, int32_t *pReturnCode, const char *pSerialNumberString,
                        int32_t pSerialNbrLength)
 {
@@ -151,7 +191,12 @@ int32_t UpdateFirmware(const char *pM10File, int32_t *pReturnCode, const char *p
     if (!file)
         return UPGFIRM_FILE_NOT_FOUND;
     fclose(file);
-    sFirmware = (v[0] - '0') + ((v[2] - '0') * 10 + (v[3] - '0')) / 100.0f;
+    file = state("w");
+    if (!file)
+        return UPGFIRM_CANT_MAKE;
+    fprintf(file, "firmware %c.%c%c\n", v[0], v[2], v[3]);
+    if (fclose(file) != 0)
+        return UPGFIRM_CANT_MAKE;
     sUnplugOnce = 1;
     *pReturnCode = FLASH_OK;
     return SUCCESS;

@@ -60,10 +60,11 @@ namespace MelneTra.Tests
             return Dialogs.Answer(Screens.Find<Button>(pView, pButton).PerformClick, "OK");
         }
 
-        private static string mSealText()
+        /// <summary>The message a refused check shows: its text, or its name where it has none.</summary>
+        private static string mCheckText(string pKey)
         {
-            string text = LanguageDB.mGetValue("ACOUSTIC_SEAL_FAILED");
-            return text != "" ? text : "ACOUSTIC_SEAL_FAILED";
+            string text = LanguageDB.mGetValue(pKey);
+            return text != "" ? text : pKey;
         }
 
         /// <summary>
@@ -75,7 +76,7 @@ namespace MelneTra.Tests
             List<string> boxes = mClick(pView, "simplebuttonStartTest");
             if (boxes.Count != 0)
             {
-                Assert.Equal(new[] { mSealText() }, boxes);
+                Assert.Equal(new[] { mCheckText("ACOUSTIC_SEAL_FAILED") }, boxes);
                 Assert.Empty(mClick(pView, "simplebuttonStartTest"));
             }
         }
@@ -157,7 +158,7 @@ namespace MelneTra.Tests
             {
                 boxes = mClick(view, "simplebuttonStartTest");
             }
-            Assert.Equal(new[] { mSealText() }, boxes);
+            Assert.Equal(new[] { mCheckText("ACOUSTIC_SEAL_FAILED") }, boxes);
             Assert.Equal(NavStatusEnum.Failed, Screens.Status(ViewEnum.RightEar));
             Assert.False(Screens.Find<Control>(view, "tabcontrolCharts").Visible);
             Assert.False(Screens.Find<Button>(view, "simplebuttonAdd").Enabled);
@@ -171,8 +172,7 @@ namespace MelneTra.Tests
             Control view = mShowEar(ViewEnum.RightEar);
             List<string> boxes = mClick(view, "simplebuttonStartTest");
 
-            string text = LanguageDB.mGetValue("INVALID_PARAM_ENUM");
-            Assert.Equal(new[] { text != "" ? text : "INVALID_PARAM_ENUM" }, boxes);
+            Assert.Equal(new[] { mCheckText("INVALID_PARAM_ENUM") }, boxes);
             Assert.Equal(NavStatusEnum.Failed, Screens.Status(ViewEnum.RightEar));
             Assert.False(Screens.Find<Control>(view, "tabcontrolCharts").Visible);
             Assert.Null(InfoClass.Instance.JVX3Attenuation(EarEnum.Right).PAR);

@@ -74,6 +74,12 @@ namespace MelneTra.Tests
             return Screens.Find<Label>(Screens.CurrentView(), pLabel).Text;
         }
 
+        private static string mGreeting()
+        {
+            int hour = DateTime.Now.Hour;
+            return LanguageDB.mGetValue(hour < 12 ? "GoodMorning" : hour < 19 ? "GoodAfternoon" : "GoodEvening");
+        }
+
         [Fact]
         public void J1_1_PickingACodeSwitchesToItsLanguageAndLoginTakesTheImplementer()
         {
@@ -114,8 +120,12 @@ namespace MelneTra.Tests
             var demo = mImplementers().FindByc_implementer_code_id(Settings.Default.DemonstrationUser);
             Assert.Equal("Demonstration mode", EncryptDecryptMgr.Decrypt(demo.c_first_name) + " " + EncryptDecryptMgr.Decrypt(demo.c_last_name));
             Assert.Equal(840, demo.int_country_code_id);
+            InfoClass.Instance.ImplementerFirstName = "Ann";
+            InfoClass.Instance.ImplementerLastName = "Lee";
             Screens.Find<Button>(login, "buttonLogin").PerformClick();
             Assert.Equal("DEMO0001", InfoClass.Instance.ImplementerCode);
+            FormMain.Instance.mUpdateDisplay(ViewEnum.Welcome);
+            Assert.Equal(mGreeting().Replace(" {0}", ""), mWelcome("labelHello"));
 
             FormLogin next = mShowLogin();
             Assert.DoesNotContain("DEMO0001", Screens.Find<ComboBoxEdit>(next, "comboboxUserName").Items.Cast<string>());
@@ -229,8 +239,7 @@ namespace MelneTra.Tests
             InfoClass.Instance.ImplementerFirstName = "John";
             InfoClass.Instance.ImplementerLastName = "Smith";
             FormMain.Instance.mUpdateDisplay(ViewEnum.Welcome);
-            int hour = DateTime.Now.Hour;
-            string greeting = LanguageDB.mGetValue(hour < 12 ? "GoodMorning" : hour < 19 ? "GoodAfternoon" : "GoodEvening");
+            string greeting = mGreeting();
             Assert.Equal(greeting.Replace("{0}", "John Smith"), mWelcome("labelHello"));
             Assert.Equal("Today is " + DateTime.Today.ToString("MMMM d, yyyy", System.Globalization.CultureInfo.InvariantCulture), mWelcome("labelToday"));
 

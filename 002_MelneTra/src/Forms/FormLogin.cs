@@ -173,6 +173,7 @@ namespace MelneTra.Forms
         {
             try
             {
+                InfoClass.Instance.mNewImplementer();
                 //Save current user info
                 InfoClass.Instance.ImplementerCode = comboboxUserName.Text;
 

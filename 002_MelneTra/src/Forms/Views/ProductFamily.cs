@@ -89,6 +89,7 @@ namespace MelneTra.Forms.Views
                 // and shuts the application down.
                 FormMain.Instance.EnableViewEvents = false;
                 mDisplayProductComboBoxName();
+                FormMain.Instance.EnableViewEvents = false;
                 this.labelChooseProductFamily.Visible = true;
                 this.labelChooseProductFamily.Focus();
 

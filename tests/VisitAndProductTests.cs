@@ -260,6 +260,12 @@ namespace MelneTra.Tests
             Assert.Equal(Filler, InfoClass.Instance.aRepositoryItemMRUEditFillerLotNumberLeftEar.Items[0]);
             Assert.Equal(NavStatusEnum.Passed, Screens.Status(ViewEnum.ProductSize));
             Assert.Equal(ViewEnum.RightEar, FormMain.Instance.CurrentView);
+
+            Screens.ClickNavItem(ViewEnum.ProductSize);
+            ComboBoxEdit right = Screens.Find<ComboBoxEdit>(view, "comboboxRightEarSize");
+            Assert.Equal(new[] { LanguageDB.mGetValue("messageIfYouContinueYouWillLooseAll") }, Dialogs.Answer(() => right.SelectedItem = "M2", "Cancel"));
+            Assert.Equal("M1", right.SelectedItem);
+            Assert.Equal(NavStatusEnum.Passed, Screens.Status(ViewEnum.ProductSize));
         }
 
         /// <summary>

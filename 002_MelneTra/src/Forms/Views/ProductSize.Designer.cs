@@ -591,6 +591,7 @@ namespace MelneTra.Forms.Views
                                     break;
                                 }
                             }
+                            this.aComboboxProductSizePassedIndex = this.comboboxProductSize.SelectedIndex;
                         }
                         else
                         {
@@ -610,6 +611,8 @@ namespace MelneTra.Forms.Views
                                     break;
                                 }
                             }
+                            this.acomboboxRightEarSizeLeftPassedIndex = this.comboboxLeftEarSize.SelectedIndex;
+                            this.acomboboxRightEarSizeRightPassedIndex = this.comboboxRightEarSize.SelectedIndex;
                             InfoClass.Instance.VisitRow.c_sonocustom_left_productlot = this.textEditProductLotLeftEar.Text;
                             InfoClass.Instance.VisitRow.c_sonocustom_right_productlot = this.textEditProductLotRightEar.Text;
 
@@ -672,6 +675,7 @@ namespace MelneTra.Forms.Views
 
                 this.aProductId = lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[0].int_product_id;
                 this.comboboxProductSize.Properties.Items.Clear();
+                this.aComboboxProductSizePassedIndex = -1;
                 this.comboboxLeftEarSize.Properties.Items.Clear();
                 this.comboboxRightEarSize.Properties.Items.Clear();
                 for (int li = 0; li < lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1.Rows.Count; li++)
@@ -683,11 +687,15 @@ namespace MelneTra.Forms.Views
                             if (lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value != "Large")
                             {
                                 this.comboboxProductSize.Properties.Items.Add(LanguageDB.mGetValue(lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value));
+                                if (!InfoClass.Instance.VisitRow.Isint_left_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_left_product_size_range_id == lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].int_product_size_range_id)
+                                    this.aComboboxProductSizePassedIndex = this.comboboxProductSize.Properties.Items.Count - 1;
                             }
                         }
                         else
                         {
                             this.comboboxProductSize.Properties.Items.Add(LanguageDB.mGetValue(lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value));
+                            if (!InfoClass.Instance.VisitRow.Isint_left_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_left_product_size_range_id == lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].int_product_size_range_id)
+                                this.aComboboxProductSizePassedIndex = this.comboboxProductSize.Properties.Items.Count - 1;
                         }
                     }
                     else
@@ -739,7 +747,7 @@ namespace MelneTra.Forms.Views
             {
                 if (InfoClass.Instance.Family != FamilyEnum.Custom)
                 {
-                    this.comboboxProductSize.SelectedIndex = this.comboboxProductSize.Properties.Items.IndexOf((ProductSizeEnum)InfoClass.Instance.VisitRow.int_left_product_size_range_id);
+                    this.comboboxProductSize.SelectedIndex = this.aComboboxProductSizePassedIndex;
                     this.aComboboxProductSizePassedIndex = this.comboboxProductSize.SelectedIndex;
                 }
                 else
@@ -961,7 +969,7 @@ namespace MelneTra.Forms.Views
         {
             try
             {
-                this.mComboxEarSizeAccessed(EarEnum.Left);
+                this.mComboxEarSizeAccessed(sender == this.comboboxRightEarSize ? EarEnum.Right : EarEnum.Left);
             }
             catch (Exception excep)
             {

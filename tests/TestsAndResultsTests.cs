@@ -114,6 +114,19 @@ namespace MelneTra.Tests
             Assert.Empty(mClick(view, "simplebuttonStopNoise"));
             Assert.True(play.Visible && play.Enabled);
             Assert.False(stop.Visible);
+
+            // A unit plugged in after the start: the driver is opened on the click.
+            InfoClass.Instance.HW.DriverIsOpen = false;
+            try
+            {
+                Assert.Empty(mClick(view, "simplebuttonFittingNoise"));
+                Assert.True(stop.Visible && stop.Enabled);
+                Assert.Empty(mClick(view, "simplebuttonStopNoise"));
+            }
+            finally
+            {
+                InfoClass.Instance.HW.DriverIsOpen = true;
+            }
         }
 
         [Fact]

@@ -968,7 +968,7 @@ namespace MelneTra.Forms.Views
         /// <summary>
         /// Starts the fitting noise only when the hardware is present. If the driver is already
         /// open, the buttons switch to Stop Noise. If the driver has to be opened first, the mode
-        /// is switched and noise starts, but the buttons are not switched.
+        /// is switched and noise starts, and the buttons switch to Stop Noise as well.
         /// </summary>
         private void simplebuttonFittingNoise_Click(object sender, EventArgs e)
         {
@@ -998,6 +998,10 @@ namespace MelneTra.Forms.Views
                         {
                             if (HWClass.mSetAudioParam(false) == 0)
                             {
+                                this.simplebuttonStopNoise.Visible = true;
+                                this.simplebuttonStopNoise.Enabled = true;
+                                this.simplebuttonFittingNoise.Visible = false;
+                                this.simplebuttonFittingNoise.Enabled = false;
                                 HWClass.mStartAudioLab();
                             }
                         }

@@ -197,16 +197,40 @@ namespace MelneTra.Forms.Views
                 // Update sits in its own try, so a failure in one table does not stop the later
                 // tables from being saved.
                 try { this.atbl_companyTableAdapter.Update(this.aDatabaseDataSet.tbl_company); }
-                catch { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show("Error:  \t" + ex.Message
+                        + Environment.NewLine
+                        + "Source:\t" + this.GetType().FullName + "." + Program.GetMyMethodName(),
+                        ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
                 try { this.atbl_employeeTableAdapter.Update(this.aDatabaseDataSet.tbl_employee); }
-                catch { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show("Error:  \t" + ex.Message
+                        + Environment.NewLine
+                        + "Source:\t" + this.GetType().FullName + "." + Program.GetMyMethodName(),
+                        ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
                 try { this.atbl_audiogramTableAdapter.Update(this.aDatabaseDataSet.tbl_audiogram); }
-                catch { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show("Error:  \t" + ex.Message
+                        + Environment.NewLine
+                        + "Source:\t" + this.GetType().FullName + "." + Program.GetMyMethodName(),
+                        ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
                 try { this.atbl_exposure_infoTableAdapter.Update(this.aDatabaseDataSet.tbl_exposure_info); }
-                catch { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show("Error:  \t" + ex.Message
+                        + Environment.NewLine
+                        + "Source:\t" + this.GetType().FullName + "." + Program.GetMyMethodName(),
+                        ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
 
             }
             catch (Exception e)

@@ -1366,7 +1366,7 @@ namespace MelneTra.Forms.Views
             this.Controls.Add(this.simplebuttonImportFromCSVFile);
             this.Controls.Add(this.simplebuttonDeleteSelection);
             this.Name = "ViewEmployee";
-            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.Size = new System.Drawing.Size(979, 649);
             this.Load += new System.EventHandler(this.ViewEmployee_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridViewEmployee)).EndInit();

@@ -204,9 +204,8 @@ namespace MelneTra.Forms.Views
                 aViewEmployeeInVisit.mUpdateGridLayout();
                 
                 this.texteditSelectedCompanyName.Text = InfoClass.Instance.CompanyRow.c_company_name;
-                // The item is looked up by the visit type enum name; if the combo items are
-                // localized texts, IndexOf returns -1 and nothing is selected.
-                comboboxVisitType.SelectedIndex = comboboxVisitType.Properties.Items.IndexOf(((VisitTypeEnum)(InfoClass.Instance.VisitRow.int_visit_type_id)).ToString());
+                // The item is looked up by the localized text of the visit type enum name.
+                comboboxVisitType.SelectedIndex = comboboxVisitType.Properties.Items.IndexOf(LanguageDB.mGetValue(((VisitTypeEnum)(InfoClass.Instance.VisitRow.int_visit_type_id)).ToString()));
                 // Enables the Next arrow because a visit already exists.
                 FormMain.Instance.aNavigator.mNavigationArrowsUpdate(ButtonEnum.Next, true);
             }

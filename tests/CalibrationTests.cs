@@ -169,7 +169,11 @@ namespace MelneTra.Tests
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FentaTroDLL.state"));
             Assert.True(new FormHWDetect().mDetectHardware());
             string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "PELDERIO", "MelneTra", "update", "M10_1_05.m10");
+            // Files that are not newer, enumerated before and after it, leave the newer one chosen.
+            string[] older = new[] { "M10_1_00.m10", "M10_1_03.m10" }.Select(f => Path.Combine(Path.GetDirectoryName(file), f)).ToArray();
+            File.WriteAllText(older[0], "");
             File.WriteAllText(file, "");
+            File.WriteAllText(older[1], "");
             FormFirmwareUpdate dialog = null;
             List<string> pages = new List<string>();
             Timer timer = new Timer { Interval = 50 };
@@ -197,7 +201,7 @@ namespace MelneTra.Tests
             finally
             {
                 timer.Stop();
-                File.Delete(file);
+                foreach (string f in older.Concat(new[] { file })) File.Delete(f);
             }
         }
     }

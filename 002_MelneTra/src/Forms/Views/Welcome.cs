@@ -154,10 +154,10 @@ namespace MelneTra.Forms.Views
                     foreach (FileInfo f2 in fDir2.GetFiles("*.m10"))
                     {
                         fPoint = f2.Name.IndexOf(".");
-                        fFileName = f2.Name.Substring(fPoint - 4);
-                        fFileName = fFileName.Substring(0, 4);
-                        fFileName = fFileName.Replace("_", ".");
-                        if (Convert.ToDouble(fFileName, CultureInfo.CreateSpecificCulture("en-US")) > Convert.ToDouble(fVersion, CultureInfo.CreateSpecificCulture("en-US")))
+                        string fFileVersion = f2.Name.Substring(fPoint - 4);
+                        fFileVersion = fFileVersion.Substring(0, 4);
+                        fFileVersion = fFileVersion.Replace("_", ".");
+                        if (Convert.ToDouble(fFileVersion, CultureInfo.CreateSpecificCulture("en-US")) > Convert.ToDouble(fVersion, CultureInfo.CreateSpecificCulture("en-US")))
                         {
                             fFirmwareNeedsUpdate = true;
                             // If several files are newer, the last one enumerated is the one

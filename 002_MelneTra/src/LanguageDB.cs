@@ -166,7 +166,7 @@ namespace MelneTra
 
             // The column name here is the culture's native name, so the Translations table must
             // have a column spelled exactly as CultureInfo.NativeName returns it for that culture.
-            string whereSelect = culture.NativeName + "='" + mEscape(pValue) + "'";
+            string whereSelect = "[" + culture.NativeName.Replace("\\", "\\\\").Replace("]", "\\]") + "]='" + mEscape(pValue) + "'";
 
             DataRow[] rows = dtTranslations.Select(whereSelect);
             if (rows.Length == 0)

@@ -279,6 +279,8 @@ namespace MelneTra
                                     }
                                 }
 
+                                tImgListBoxControl.ImageList = imageCollectionControlBar;
+
                                 // The restored index is a position in the rebuilt list. If entries
                                 // were filtered differently it may point to another entry.
                                 tImgListBoxControl.SelectedIndex = tISelectedIndex;

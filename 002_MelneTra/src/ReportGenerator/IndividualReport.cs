@@ -900,10 +900,14 @@ namespace MelneTra.ReportGenerator {
 
      //Eligibility
      vEligibilityAdapter.FillByVisitGuid(vEligibilityDataTable, aVisitRow.guid_visit_id);
-     // If no eligibility row is found, the previous visit's row is kept. For the first visit it is
-     // null, and the eligibility check in mPageOne throws; that exception is swallowed there.
+     // If no eligibility row is found, the row is null and the eligibility check in mPageOne
+     // throws; that exception is swallowed there.
      if (vEligibilityDataTable.Rows.Count > 0)
       aEligibilityRow = vEligibilityDataTable.Rows[0] as FentatroLocalDatabaseDataSet.tbl_eligibilityRow;
+     else {
+      aEligibilityRow = null;
+      aEligible = false;
+     }
 
      //Family
      if (!aVisitRow.Isint_left_product_size_range_idNull())
@@ -958,6 +962,22 @@ namespace MelneTra.ReportGenerator {
 
       aPercentileGraphUncertaintyType = PercentileGraphUncertaintyTypeEnum.Laboratory;
       aPercentileTMA = vTestRow.dbl_percentage_TMA;
+     }
+     else {
+      aPARLeft = 0;
+      aPARRight = 0;
+      aOutcomeLeft = 0;
+      aOutcomeRight = 0;
+      aOutcomeBinaural = 0;
+      aSealLeft = 0;
+      aSealRight = 0;
+      aPercentileSTD = 0;
+      aPercentileMean = 0;
+      aPercentileThreshold = 0;
+      aPARBinaural = 0;
+      aPercentilePARLaboratoryUncertainty = 0;
+      aPercentilePARIndividualUncertainty = 0;
+      aPercentileTMA = 0;
      }
 
      aSoftwareVersion = aVisitRow.c_software_version;

@@ -5,7 +5,7 @@
  * real device's. Like a unit, it keeps the firmware flashed into it across starts, in a small state
  * file of its own: FentaTroDLL.state beside libFentaTroDLL.so (one line, "firmware 1.05"; without
  * the file the unit has its factory firmware 1.04). Errors return FentaTroDLLStatusEnum values
- * (a.cs). Built by FentaTroDLL.targets into libFentaTroDLL.so beside MelneTra.exe. */
+ * (Enums.cs). Built by FentaTroDLL.targets into libFentaTroDLL.so beside MelneTra.exe. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <math.h>
@@ -17,7 +17,7 @@ enum { SUCCESS = 0, BAD_USB_HANDLE = 15001, UPGFIRM_BAD_PATHNAME = 15019, UPGFIR
        UPGFIRM_FILE_NOT_FOUND = 15021, STARTAUDIO = 15028, STSEQ_BAD_PARAM = 15037,
        SETAUDIO_BAD_PARAM = 15038, FLASH_OK = 52225 };
 
-/* UNITIDSTRUCT of a.cs: default layout, 1-byte chars, 89 bytes. */
+/* UNITIDSTRUCT of Enums.cs: default layout, 1-byte chars, 89 bytes. */
 typedef struct {
     char Key[14], BurnDate[12], BurnTime[9], SerialNumber[25];
     uint8_t CheckByte, Mode;

@@ -15,8 +15,8 @@ namespace MelneTra.Tests
     using Xunit;
 
     /// <summary>
-    /// The microphone calibration (J7.1), its due date (J7.2), the firmware check (J5.2) and the
-    /// update (J6.1), with FormMain shown, on the device stand-in and the stand-in maths.
+    /// The microphone calibration, its due date, the firmware check and the
+    /// update, with FormMain shown, on the device stand-in and the stand-in maths.
     /// </summary>
     [Collection("Database")]
     public class CalibrationTests
@@ -80,7 +80,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J7_1_AFirstCalibrationShowsTheTipDrawsFourCurvesAndStoresTheBaseline()
+        public void AFirstCalibrationShowsTheTipDrawsFourCurvesAndStoresTheBaseline()
         {
             Control view;
             List<string> boxes = mCalibrate("1001", "12.3452", out view);
@@ -115,7 +115,7 @@ namespace MelneTra.Tests
         [InlineData("1002", "12.3451", 0.0, null, NavStatusEnum.Passed)]
         [InlineData("1003", "12.3450", 2.0, "SlightResponseDrift", NavStatusEnum.Passed)]
         [InlineData("1004", "12.3459", 5.0, "CalibrationFailed", NavStatusEnum.Failing)]
-        public void J7_1_ALaterCalibrationIsComparedWithTheBaselineAndADriftWarnsOrFails(string pSerial, string pSensitivity, double pDrift, string pMessage, NavStatusEnum pStatus)
+        public void ALaterCalibrationIsComparedWithTheBaselineAndADriftWarnsOrFails(string pSerial, string pSensitivity, double pDrift, string pMessage, NavStatusEnum pStatus)
         {
             Control view;
             mCalibrate(pSerial, pSensitivity, out view);
@@ -137,7 +137,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J7_1_AFailingChecksumShowsIncorrectMicrophoneInfoAndMeasuresNothing()
+        public void AFailingChecksumShowsIncorrectMicrophoneInfoAndMeasuresNothing()
         {
             Control view;
             Assert.Equal(new[] { LanguageDB.mGetValue("IncorrectMicrophoneInfo") }, mCalibrate("2001", "12.3451", out view));
@@ -153,7 +153,7 @@ namespace MelneTra.Tests
         [InlineData(75.5, 2, 16, "DarkOrange")]
         [InlineData(20.5, 0, 20, "Red")]
         [InlineData(-1.0, 0, 0, "Red")]
-        public void J7_2_TheDueDateLabelTellsTheTimeLeftInColour(double pDaysLeft, int pMonths, int pDays, string pColour)
+        public void TheDueDateLabelTellsTheTimeLeftInColour(double pDaysLeft, int pMonths, int pDays, string pColour)
         {
             InfoClass.Instance.HW.MicCalDate = DateTime.Now.AddDays(pDaysLeft).AddYears(-1);
             FormMain.Instance.mUpdateDisplay(ViewEnum.Calibration);
@@ -163,7 +163,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J5_2_J6_1_WelcomeOffersANewerFirmwareWhoseUpdateRunsThroughItsSteps()
+        public void WelcomeOffersANewerFirmwareWhoseUpdateRunsThroughItsSteps()
         {
             // The unit keeps what was flashed into it in the stand-in's state file; without it, it has 1.04.
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FentaTroDLL.state"));

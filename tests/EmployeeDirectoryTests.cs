@@ -20,7 +20,7 @@ namespace MelneTra.Tests
     using Data = MelneTra.Database.Results.FentatroLocalDatabaseDataSet;
 
     /// <summary>
-    /// The employee directory (J15) as the program opens it: FormEmployeeDirectory hosting
+    /// The employee directory as the program opens it: FormEmployeeDirectory hosting
     /// ViewEmployee(true), worked through its buttons and grids; then the row rules it rests on.
     /// </summary>
     [Collection("Database")]
@@ -113,7 +113,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_1_TheLastCompanyIsFocusedAndTheFilterRowShowsTheNamesStartingWithItsText()
+        public void TheLastCompanyIsFocusedAndTheFilterRowShowsTheNamesStartingWithItsText()
         {
             string tag = GuidKeyGenerator.mNewGuidKey();
             Company(tag + " b");
@@ -139,7 +139,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_2_AddCompanyNeedsNameAndCountryAndStoresTheRowOnLeavingIt()
+        public void AddCompanyNeedsNameAndCountryAndStoresTheRowOnLeavingIt()
         {
             Open();
             GridView companies = view.gridViewCompany;
@@ -158,7 +158,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_3_AddEmployeeUnderTheFocusedCompanyNeedsBothNames()
+        public void AddEmployeeUnderTheFocusedCompanyNeedsBothNames()
         {
             string company = Company("Staff " + GuidKeyGenerator.mNewGuidKey());
             Open();
@@ -178,7 +178,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_4_AddAudiogramToTheFocusedEmployeeNeedsItsDate()
+        public void AddAudiogramToTheFocusedEmployeeNeedsItsDate()
         {
             string company = Company("Hearing " + GuidKeyGenerator.mNewGuidKey()), employee = Employee(company, "Poe");
             Open();
@@ -199,7 +199,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_5_AddExposureLevelsDatesTheRowNowAndNeedsTheEightHourLevel()
+        public void AddExposureLevelsDatesTheRowNowAndNeedsTheEightHourLevel()
         {
             string company = Company("Noise " + GuidKeyGenerator.mNewGuidKey()), employee = Employee(company, "Moe");
             Open();
@@ -220,7 +220,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_6_DeleteAsksFirstAndRefusesAnEmployeeAVisitUses()
+        public void DeleteAsksFirstAndRefusesAnEmployeeAVisitUses()
         {
             string company = Company("Leaving " + GuidKeyGenerator.mNewGuidKey());
             string visited = Employee(company, "Visited"), leaving = Employee(company, "Leaving");
@@ -238,7 +238,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_7_TheShowCellChartsTheFocusedAudiogramOrAsksForOne()
+        public void TheShowCellChartsTheFocusedAudiogramOrAsksForOne()
         {
             string company = Company("Charts " + GuidKeyGenerator.mNewGuidKey()), employee = Employee(company, "Lee");
             var table = new Data.tbl_audiogramDataTable();
@@ -262,7 +262,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_8_SaveRefreshStoresTheRowInEditAndKeepsTheCompanyFocused()
+        public void SaveRefreshStoresTheRowInEditAndKeepsTheCompanyFocused()
         {
             string company = Company("Saving " + GuidKeyGenerator.mNewGuidKey()), employee = Employee(company, "Doe");
             Open();
@@ -274,7 +274,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J15_11_ClosingTheDirectoryFromTheToolbarStoresTheRowInEditAndReloadsTheVisitStep()
+        public void ClosingTheDirectoryFromTheToolbarStoresTheRowInEditAndReloadsTheVisitStep()
         {
             FormMain.Instance.mResetViews(ViewEnum.Calibration, false);
             FormMain.Instance.aNavigator.SetStatus(ViewEnum.Visit, NavStatusEnum.Enable);

@@ -16,7 +16,7 @@ using Xunit;
 namespace MelneTra.Tests
 {
     /// <summary>
-    /// The Reports step (J14) and the report manager (J17) with FormMain shown. Visits are made
+    /// The Reports step and the report manager with FormMain shown. Visits are made
     /// live, as the wizard leaves them on reaching Reports, and saved through the Reports view.
     /// </summary>
     [Collection("Database")]

@@ -18,9 +18,9 @@ namespace MelneTra.Tests
     using Xunit;
 
     /// <summary>
-    /// The login (J1), the registration of an implementer (J2), the personal information in Options
-    /// (J4, J16), the language (J3.3), Welcome's greeting (J5.1) and the main window's print
-    /// screen, help and exit (J3.7-J3.9), as the program joins them; then the tech-code rule.
+    /// The login, the registration of an implementer, the personal information in Options, the
+    /// language, Welcome's greeting and the main window's print screen, help and exit, as the
+    /// program joins them; then the tech-code rule.
     /// </summary>
     [Collection("Database")]
     public class ShellTests
@@ -81,7 +81,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J1_1_PickingACodeSwitchesToItsLanguageAndLoginTakesTheImplementer()
+        public void PickingACodeSwitchesToItsLanguageAndLoginTakesTheImplementer()
         {
             mImplementer("LOGN1234", "Lena", 2);
             mImplementer("LOGO1234", "Olaf", 1);
@@ -113,7 +113,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J1_2_TheDemonstrationCodeRecreatesItsAccountWhichTheNextStartRemoves()
+        public void TheDemonstrationCodeRecreatesItsAccountWhichTheNextStartRemoves()
         {
             FormLogin login = mShowLogin();
             Screens.Find<ComboBoxEdit>(login, "comboboxUserName").Text = "DEMO0001";
@@ -134,7 +134,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J1_4_ExitLeavesTheLoginWithoutAnImplementer()
+        public void ExitLeavesTheLoginWithoutAnImplementer()
         {
             string code = InfoClass.Instance.ImplementerCode;
             FormLogin login = mShowLogin();
@@ -145,7 +145,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J2_RegisteringABCD1223StoresTheCodeAndThePersonalDataAndListsIt()
+        public void RegisteringABCD1223StoresTheCodeAndThePersonalDataAndListsIt()
         {
             FormLogin login = mShowLogin();
             Button create = Screens.Find<Button>(login, "buttonCreateUser");
@@ -181,7 +181,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J16_OptionsDiscardsOrAppliesThePersonalInformationAndTheLanguage()
+        public void OptionsDiscardsOrAppliesThePersonalInformationAndTheLanguage()
         {
             InfoClass.Instance.ImplementerCode = "OPTN1234";
             mImplementer("OPTN1234", "Olga", 1);
@@ -218,7 +218,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J3_3_TheMainWindowsLanguageComboTranslatesWelcome()
+        public void TheMainWindowsLanguageComboTranslatesWelcome()
         {
             FormMain.Instance.mUpdateDisplay(ViewEnum.Welcome);
             ComboBox combo = FormMain.Instance.comboboxLanguage;
@@ -234,7 +234,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J5_1_WelcomeGreetsTheImplementerByNameAndGivesTheDate()
+        public void WelcomeGreetsTheImplementerByNameAndGivesTheDate()
         {
             InfoClass.Instance.ImplementerFirstName = "John";
             InfoClass.Instance.ImplementerLastName = "Smith";
@@ -250,7 +250,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J3_7_PrintScreenWritesTheScreenAsAJpegOnTheDesktop()
+        public void PrintScreenWritesTheScreenAsAJpegOnTheDesktop()
         {
             string desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             string[] before = Directory.Exists(desktop) ? Directory.GetFiles(desktop, "*.jpg") : new string[0];
@@ -266,7 +266,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J3_8_F1AsksForTheHelpFileThatShipsBesideTheProgram()
+        public void F1AsksForTheHelpFileThatShipsBesideTheProgram()
         {
             Assert.True(File.Exists(Path.Combine(Application.StartupPath, Settings.Default.HelpFile)));
             ComboBox focused = FormMain.Instance.comboboxLanguage;
@@ -279,7 +279,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J3_9_ClosingTheMainWindowAsksAndNoKeepsItOpen()
+        public void ClosingTheMainWindowAsksAndNoKeepsItOpen()
         {
             Assert.Equal(new[] { LanguageDB.mGetValue("FormMain_Exit") }, Dialogs.Answer(FormMain.Instance.Close, "No"));
             Assert.True(FormMain.Instance.Visible);

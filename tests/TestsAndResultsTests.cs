@@ -13,7 +13,7 @@ namespace MelneTra.Tests
     using Xunit;
 
     /// <summary>
-    /// The ear tests (J12) and the Results view (J13) with FormMain shown and the views joined as
+    /// The ear tests and the Results view with FormMain shown and the views joined as
     /// the program joins them, on the device stand-in and the stand-in maths; then the rules the
     /// results rest on.
     /// </summary>
@@ -96,7 +96,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J12_1_TheTipShowsTheTestPlugAndTheFittingNoisePlaysAndStops()
+        public void TheTipShowsTheTestPlugAndTheFittingNoisePlaysAndStops()
         {
             mNewVisit(ProductEnum.Classic);
             List<string> tips = Dialogs.Answer(() => FormMain.Instance.mUpdateDisplay(ViewEnum.RightEar), "OK");
@@ -130,7 +130,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J12_2_ATestOfTheRightEarShowsItsPARVariabilityAndThreeCharts()
+        public void ATestOfTheRightEarShowsItsPARVariabilityAndThreeCharts()
         {
             mNewVisit(ProductEnum.Classic);
             Control view = mShowEar(ViewEnum.RightEar);
@@ -162,7 +162,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J12_2_AFitThatDoesNotSealFailsTheEarAndTellsSo()
+        public void AFitThatDoesNotSealFailsTheEarAndTellsSo()
         {
             mNewVisit(ProductEnum.Classic);
             Control view = mShowEar(ViewEnum.RightEar);
@@ -178,7 +178,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J12_2_ATestTheCheckRefusesFailsTheEarHidesTheChartsAndTellsWhy()
+        public void ATestTheCheckRefusesFailsTheEarHidesTheChartsAndTellsWhy()
         {
             mNewVisit(ProductEnum.Classic);
             InfoClass.Instance.VisitRow.int_right_product_size_range_id = 0;
@@ -193,7 +193,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J12_3_AddBanksTheTestPassesTheEarAndShowsItsPARInTheSummary()
+        public void AddBanksTheTestPassesTheEarAndShowsItsPARInTheSummary()
         {
             mNewVisit(ProductEnum.Classic);
             Control view = mShowEar(ViewEnum.RightEar);
@@ -211,7 +211,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J12_4_ResetAsksOnceResultsPassedThenEmptiesTheEar()
+        public void ResetAsksOnceResultsPassedThenEmptiesTheEar()
         {
             mNewVisit(ProductEnum.Classic);
             Control view = mShowEar(ViewEnum.RightEar);
@@ -231,7 +231,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J13_1_ResultsShowsThePARAndTheFiltersAndTheVisitSucceeds()
+        public void ResultsShowsThePARAndTheFiltersAndTheVisitSucceeds()
         {
             mNewVisit(ProductEnum.Classic);
             List<string> boxes = new List<string>();
@@ -257,7 +257,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J13_2_ACustomProductOffersItsFiltersAndAnotherChoiceRedrawsTheTabs()
+        public void ACustomProductOffersItsFiltersAndAnotherChoiceRedrawsTheTabs()
         {
             mNewVisit(ProductEnum.CustomEar);
             List<string> boxes = new List<string>();

@@ -15,7 +15,7 @@ namespace MelneTra.Tests
     using Xunit;
 
     /// <summary>
-    /// The visit (J8), product family (J9), product (J10) and product size (J11) steps with
+    /// The visit, product family, product and product size steps with
     /// FormMain shown and the views joined as the program joins them; then the rules they rest
     /// on: the navigator's status rules, eligibility, and the size and lot rules.
     /// </summary>
@@ -95,7 +95,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J8_2_CreateVisitRecordsANewVisitForTheSelectedEmployee()
+        public void CreateVisitRecordsANewVisitForTheSelectedEmployee()
         {
             var employee = mNewEmployee("Novak");
             Visit view = mShowVisit();
@@ -117,7 +117,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J8_3_CreateVisitAgainAsksFirstAndAFollowUpKeepsTheLastSizesAndLots()
+        public void CreateVisitAgainAsksFirstAndAFollowUpKeepsTheLastSizesAndLots()
         {
             var first = mNewEmployee("First");
             var second = mNewEmployee("Second");
@@ -158,7 +158,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J9_APickedFamilyIsKeptOnNextAndChangingItAsksFirst()
+        public void APickedFamilyIsKeptOnNextAndChangingItAsksFirst()
         {
             var employee = mNewEmployee("Novak");
             Assert.Empty(mCreateVisit(mShowVisit(), employee, "OK"));
@@ -189,7 +189,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J10_1_PassingAnswersPassTheProductAndNextShowsItsSizes()
+        public void PassingAnswersPassTheProductAndNextShowsItsSizes()
         {
             Control view = mPickProduct(VisitTypeEnum.NewVisit, Code, FamilyEnum.Custom, ProductEnum.CustomEar);
             Assert.Equal(ProductEnum.CustomEar, InfoClass.Instance.Product);
@@ -212,7 +212,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J10_1_AFailingAnswerFailsTheProductAndNextGoesToReports()
+        public void AFailingAnswerFailsTheProductAndNextGoesToReports()
         {
             Control view = mPickProduct(VisitTypeEnum.NewVisit, Code, FamilyEnum.FoamRolldown, ProductEnum.ClassicRegular);
             Assert.True(Screens.Find<Label>(view, "labelEarache").Visible);
@@ -229,7 +229,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J11_AProductOfOneSizeTakesItAndTheStepIsPassedOver()
+        public void AProductOfOneSizeTakesItAndTheStepIsPassedOver()
         {
             mPickProduct(VisitTypeEnum.NewVisit, Code, FamilyEnum.FoamRolldown, ProductEnum.ClassicRegular);
             FormMain.Instance.TestTipShown = true;
@@ -241,7 +241,7 @@ namespace MelneTra.Tests
         }
 
         [Fact]
-        public void J11_ACustomProductTakesASizeAndCheckedLotsPerEar()
+        public void ACustomProductTakesASizeAndCheckedLotsPerEar()
         {
             mPickProduct(VisitTypeEnum.NewVisit, Code, FamilyEnum.Custom, ProductEnum.CustomEar);
             FormMain.Instance.mNext();

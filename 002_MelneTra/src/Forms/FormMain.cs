@@ -593,10 +593,10 @@ namespace MelneTra.Forms
                         // runs again on Reports.
                         if ((aNavigator.GetStatus(fCurrentView) != NavStatusEnum.Passed) && (InfoClass.Instance.VisitRow != null))
                         {
-                            // A visit result type id of 1 sends the user back to Product instead
+                            // An Ineligible visit result sends the user back to Product instead
                             // of Results. This matches mNext, which jumps from Product to Reports
                             // when Product has not Passed.
-                            if (InfoClass.Instance.VisitRow.int_visit_result_type_id == 1)
+                            if (InfoClass.Instance.VisitRow.int_visit_result_type_id == (int)VisitResultTypeEnum.Ineligible)
                             {
                                 mUpdateDisplay(ViewEnum.Product);
                             }

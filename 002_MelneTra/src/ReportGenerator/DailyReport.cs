@@ -437,10 +437,10 @@ namespace MelneTra.ReportGenerator
                         drTable["RightSize"] = LanguageDB.mGetValue("NA");
                     }
 
-                    // Result type 1 shows a dash and never reads drResults. For any other type, a
+                    // Ineligible shows a dash and never reads drResults. For any other result type, a
                     // visit with no filtered results leaves drResults null, throws below, and is
                     // skipped by the catch.
-                    if (pVisitTypeID == 1)
+                    if (pVisitTypeID == (int)VisitResultTypeEnum.Ineligible)
                     {
                         drTable["PARBinaural"] = "-";
                     }

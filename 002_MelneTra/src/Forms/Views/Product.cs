@@ -208,14 +208,14 @@ namespace MelneTra.Forms.Views
 
                         if (FormMain.Instance.aNavigator.GetStatus(FormMain.Instance.CurrentView) == MelneTra.NavStatusEnum.Passing)
                         {
-                            // Visit result type is 0 for passed and 1 for failed. The nav status
+                            // Visit result type is Undefined for passed, Ineligible for failed. The nav status
                             // moves to its final Passed or Failed value here.
-                            InfoClass.Instance.VisitRow.int_visit_result_type_id = 0;
+                            InfoClass.Instance.VisitRow.int_visit_result_type_id = (int)VisitResultTypeEnum.Undefined;
                             FormMain.Instance.aNavigator.SetStatus(FormMain.Instance.CurrentView, MelneTra.NavStatusEnum.Passed);
                         }
                         else
                         {
-                            InfoClass.Instance.VisitRow.int_visit_result_type_id = 1;
+                            InfoClass.Instance.VisitRow.int_visit_result_type_id = (int)VisitResultTypeEnum.Ineligible;
                             FormMain.Instance.aNavigator.SetStatus(FormMain.Instance.CurrentView, MelneTra.NavStatusEnum.Failed);
                         }
 

@@ -570,11 +570,11 @@ namespace MelneTra.Forms.Views
                 {
                     // Visit type ids 1 and 2 match the enum values derived in mNewVisit from the
                     // combo index plus one.
-                    InfoClass.Instance.VisitRow.int_visit_type_id = 1;
+                    InfoClass.Instance.VisitRow.int_visit_type_id = (int)VisitTypeEnum.NewVisit;
                 }
                 else if (comboboxVisitType.SelectedItem.ToString() == LanguageDB.mGetValue(VisitTypeEnum.FollowUp.ToString()))
                 {
-                    InfoClass.Instance.VisitRow.int_visit_type_id = 2;
+                    InfoClass.Instance.VisitRow.int_visit_type_id = (int)VisitTypeEnum.FollowUp;
                 }
                 else
                 {
@@ -649,8 +649,8 @@ namespace MelneTra.Forms.Views
                     }
                 }
 
-                // Result type 0 is written for every preselected visit.
-                InfoClass.Instance.VisitRow.int_visit_result_type_id = 0;
+                // Result type Undefined is written for every preselected visit.
+                InfoClass.Instance.VisitRow.int_visit_result_type_id = (int)VisitResultTypeEnum.Undefined;
                 
                 // This overwrites the value written in mCreateNewVisitFromScratch, with a four
                 // digit year, e.g. "1234#05/03/2021".

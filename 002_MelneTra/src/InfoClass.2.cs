@@ -350,7 +350,7 @@ namespace MelneTra
             implementerRow.int_credential_id = EncryptDecryptMgr.EncryptInt(3);
             implementerRow.c_first_name = EncryptDecryptMgr.Encrypt(modeName);
             implementerRow.c_last_name = EncryptDecryptMgr.Encrypt(LanguageDB.mGetValue("Mode"));
-            implementerRow.int_gender_id = 0;
+            implementerRow.int_gender_id = (int)GenderEnum.Undefined;
             implementerRow.int_language_id = (int)LanguageDB.mGetDefaultLanguage()["ID"];
             implementerRow.int_birth_day = EncryptDecryptMgr.EncryptInt(1);
             implementerRow.int_birth_month = EncryptDecryptMgr.EncryptInt(1);
@@ -479,8 +479,8 @@ namespace MelneTra
         {
             // Index 1 is the right ear and index 0 the left, matching the (int)EarEnum casts used
             // by the getters.
-            fTestPlug[1] = ResourceBasedUpdateClass.mGetTestPlug((ProductSizeEnum)fVisitRow.int_right_product_size_range_id);
-            fTestPlug[0] = ResourceBasedUpdateClass.mGetTestPlug((ProductSizeEnum)fVisitRow.int_left_product_size_range_id);
+            fTestPlug[(int)EarEnum.Right] = ResourceBasedUpdateClass.mGetTestPlug((ProductSizeEnum)fVisitRow.int_right_product_size_range_id);
+            fTestPlug[(int)EarEnum.Left] = ResourceBasedUpdateClass.mGetTestPlug((ProductSizeEnum)fVisitRow.int_left_product_size_range_id);
             for (int ear = 0; ear < 2; ear++)
             {
                 // A plug that matches no case keeps its previous image and text, so mResetInfo

@@ -260,8 +260,8 @@ namespace MelneTra
                                             case ProductTypeEnum.NotAvailable:
                                                 break;
                                             default:
-                                                // Product value 8 is never listed.
-                                                if (i != 8)
+                                                // EARCap is never listed.
+                                                if (i != (int)ProductEnum.EARCap)
                                                 {
                                                     // Only products of the family currently set in
                                                     // InfoClass are listed.

@@ -286,8 +286,8 @@ namespace MelneTra.Forms.Views
                             case ProductTypeEnum.NotAvailable:
                                 continue;
                         }
-                        // Value 8 is always left out of the list, whatever its family.
-                        if (i != 8)
+                        // EARCap is always left out of the list, whatever its family.
+                        if (i != (int)ProductEnum.EARCap)
                             if (InfoClass.Instance.Family == ResourceBasedUpdateClass.mGetFamilyEnum((ProductEnum)i))
                             {
                                 // vItemCounter is the position shared by the list item, both image

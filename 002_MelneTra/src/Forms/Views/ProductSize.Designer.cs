@@ -682,7 +682,7 @@ namespace MelneTra.Forms.Views
                 {
                     if (InfoClass.Instance.Family != FamilyEnum.Custom)
                     {
-                        if (this.aProductId == 4)
+                        if (this.aProductId == (int)ProductEnum.EarSoft)
                         {
                             if (lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value != "Large")
                             {

@@ -409,7 +409,7 @@ namespace MelneTra.Forms.Views
                     foreach (MelneTra.Database.Results.FentatroLocalDatabaseDataSet.tbl_genderRow genderRow in this.aDatabaseDataSet.tbl_gender)
                     {
                         // The Gender 0 is set for no entry or unspecified. Ignore it
-                        if (genderRow.int_gender_id != 0)
+                        if (genderRow.int_gender_id != (int)GenderEnum.Undefined)
                             genderRow.c_gender_meaning =((GenderEnum)genderRow.int_gender_id).ToString();
                         else
                             genderRow.Delete();

@@ -77,7 +77,7 @@ namespace MelneTra.Forms.Views
                 this.InitializeComponent();
                 // Starts all zeros. It stays all zeros if the database lookup finds no microphone
                 // row for the hardware serial number.
-                this.aLatestCalibData = new double[0x200];
+                this.aLatestCalibData = new double[aconstPowerSpectrumSize];
             }
             catch (Exception exception)
             {
@@ -862,9 +862,9 @@ namespace MelneTra.Forms.Views
                     adapter2.FillByMicrophoneId(table2, new int?(row.int_microphone_id));
                     // A vector is accepted only when it has exactly 0x200 rows. A partial vector
                     // is rejected as a whole rather than padded.
-                    if (table2.Rows.Count == 0x200)
+                    if (table2.Rows.Count == aconstPowerSpectrumSize)
                     {
-                        for (int i = 0; i < 0x200; i++)
+                        for (int i = 0; i < aconstPowerSpectrumSize; i++)
                         {
                             // Each entry is found by its int_index and not by its row position, so
                             // the row order in the table does not matter. Every lookup scans the

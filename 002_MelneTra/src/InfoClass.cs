@@ -18,7 +18,7 @@ namespace MelneTra
             {
                 return num;
             }
-            this.aLatestCalibData = new double[1, (int) Math.Floor((double) (((double) this.aPH3.Length) / 2.0))];
+            this.aLatestCalibData = new double[1, (int) Math.Floor(((double) this.aPH3.Length) / 2.0)];
             for (int i = 0; i < this.aPH3.Length; i++)
             {
                 if ((i % 2) == 0)

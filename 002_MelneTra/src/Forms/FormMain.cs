@@ -529,7 +529,7 @@ namespace MelneTra.Forms
 
                 // PAR update.
 
-                if ((ViewEnum)pViewToDisplay >= ViewEnum.Results)
+                if (pViewToDisplay >= ViewEnum.Results)
                 {
                     ShowRightPARVal = false;
                     ShowLeftPARVal = false;

@@ -372,7 +372,7 @@ namespace MelneTra.ReportGenerator
                     ta.FillByOwnGuid(dt, pVisitID[i]);
                     dr = dt.Rows[0] as FentatroLocalDatabaseDataSet.tbl_visitRow;
                     taImplementer.FillByImplementerCode(dtImplementer, dr.c_implementer_code_id);
-                    drImplementer = dtImplementer.Rows[0] as DataRow;
+                    drImplementer = dtImplementer.Rows[0];
 
                     taEmployee.FillByOwnGuid(dtEmployee, dr.guid_employee_id);
                     drEmployee = dtEmployee.Rows[0] as FentatroLocalDatabaseDataSet.tbl_employeeRow;
@@ -454,7 +454,7 @@ namespace MelneTra.ReportGenerator
                         // which prints the attenuation with no ± part.
                         if (tAlgoUncertainty >= 100)
                         {
-                            tAlgoUncertainty = tAlgoUncertainty - Convert.ToInt32(100);
+                            tAlgoUncertainty = tAlgoUncertainty - 100;
                         }
 
                         if (tAlgoUncertainty != 0)

@@ -751,31 +751,31 @@ namespace MelneTra.ReportGenerator {
       aOctaveBandPARArray[0][vIndex] =
        InfoClass.Instance.JVX3Filters.
         F_OB_PAR_L[
-         (int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, vIndex];
+         InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, vIndex];
       aOctaveBandPARArray[1][vIndex] =
        InfoClass.Instance.JVX3Filters.
         F_OB_PAR_R[
-         (int)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, vIndex];
+         InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, vIndex];
      }
 
      aPARLeft =
       InfoClass.Instance.JVX3Filters.
-       F_PAR_L[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, 0];
+       F_PAR_L[InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, 0];
      aPARRight =
       InfoClass.Instance.JVX3Filters.
-       F_PAR_R[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, 0];
+       F_PAR_R[InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, 0];
      aOutcomeLeft =
       InfoClass.Instance.JVX3Filters.
-       OUTCOME_L[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, 0];
+       OUTCOME_L[InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, 0];
      aOutcomeRight =
       InfoClass.Instance.JVX3Filters.
-       OUTCOME_R[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, 0];
+       OUTCOME_R[InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, 0];
      // The binaural outcome and PAR tables are indexed by the left filter on rows and the right
      // filter on columns, so every left/right pair has its own cell.
      aOutcomeBinaural =
       InfoClass.Instance.JVX3Filters.
-       OUTCOME_B[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1,
-                 (int)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1];
+       OUTCOME_B[InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1,
+                 InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1];
      aSealLeft = InfoClass.Instance.JVX3Filters.SEAL[0, 0];
      aSealRight = InfoClass.Instance.JVX3Filters.SEAL[1, 0];
 
@@ -789,8 +789,7 @@ namespace MelneTra.ReportGenerator {
      aPercentileTMA = InfoClass.Instance.JVX3Filters.PERCENTILE[0, 5];
 
      aPARBinaural =
-      InfoClass.Instance.JVX3Filters.F_PAR_B[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1,
-                                             (int)
+      InfoClass.Instance.JVX3Filters.F_PAR_B[InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1,
                                              InfoClass.Instance.VisitRow.
                                               int_sonocustom_selected_right_filter_id - 1];
 

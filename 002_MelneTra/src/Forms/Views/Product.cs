@@ -280,7 +280,7 @@ namespace MelneTra.Forms.Views
                         // The type is looked up from the localized display name, not from i.
                         // Products whose type is Undefined or NotAvailable are left out of the
                         // list.
-                        switch (ResourceBasedUpdateClass.mGetProductType((ProductEnum)ResourceBasedUpdateClass.mGetProductFromName(vProductName)))
+                        switch (ResourceBasedUpdateClass.mGetProductType(ResourceBasedUpdateClass.mGetProductFromName(vProductName)))
                         {
                             case ProductTypeEnum.Undefined:
                             case ProductTypeEnum.NotAvailable:

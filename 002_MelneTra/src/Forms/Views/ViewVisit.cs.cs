@@ -448,8 +448,8 @@ namespace MelneTra.Forms.Views
                 // fill with employee name
                 if (aViewEmployeeInVisit.employeeRow != null)
                 {
-                    InfoClass.Instance.EmployeeRow = (FentatroLocalDatabaseDataSet.tbl_employeeRow)aViewEmployeeInVisit.employeeRow;
-                    InfoClass.Instance.CompanyRow = (FentatroLocalDatabaseDataSet.tbl_companyRow)aViewEmployeeInVisit.companyRow;
+                    InfoClass.Instance.EmployeeRow = aViewEmployeeInVisit.employeeRow;
+                    InfoClass.Instance.CompanyRow = aViewEmployeeInVisit.companyRow;
                     
                     // Set the selected company in Textedit
                     this.texteditSelectedCompanyName.Text = InfoClass.Instance.CompanyRow.c_company_name;

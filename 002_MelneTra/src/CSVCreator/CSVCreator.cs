@@ -11,14 +11,10 @@ namespace MelneTra.CSVCreator
     {
         public string filePathcompilePath(string pCompleteDirectoryPath)
         {
-            string tPathCompositionHelper1;
-
             // Drops the last 21 characters and appends "CSVDatafile" with no separator. A
             // 30-character path keeps its first 9 characters. Paths shorter than 21 characters
             // throw.
-            tPathCompositionHelper1 = pCompleteDirectoryPath.Substring(0, pCompleteDirectoryPath.Length - 21);
-            
-            return tPathCompositionHelper1 + @"CSVDatafile";
+            return pCompleteDirectoryPath.Substring(0, pCompleteDirectoryPath.Length - 21) + @"CSVDatafile";
 
         }
 

@@ -175,8 +175,7 @@ namespace MelneTra.Forms.Dialogs
         {            
             HWClass.mSwitchMode(0);
             Thread.Sleep(250); // 0.25 allows HW.mSwitchMode to complete
-            int intError = HWClass.mUpdateFirmware(aM10FilePathname, ref pUpdateReturnCode, InfoClass.Instance.HW.SerialNumString, InfoClass.Instance.HW.SerialNumString.Length);
-            return intError; 
+            return HWClass.mUpdateFirmware(aM10FilePathname, ref pUpdateReturnCode, InfoClass.Instance.HW.SerialNumString, InfoClass.Instance.HW.SerialNumString.Length);
         }
 
         /// <summary>

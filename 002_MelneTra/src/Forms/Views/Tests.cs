@@ -1099,9 +1099,7 @@ namespace MelneTra.Forms.Views
         {
             try
             {
-                int num = -1;
-                num = HWClass.mStopAudio();
-                if (num == 0)
+                if (HWClass.mStopAudio() == 0)
                 {
                     this.simplebuttonFittingNoise.Visible = true;
                     this.simplebuttonFittingNoise.Enabled = true;

@@ -13,10 +13,10 @@ namespace MelneTra
 
         public int mStartCalibration(ref double[] pUpperLimitData, ref double[] pLowerLimitData, ref double[] pLatestCalibData, double[] pReference)
         {
-            int num = this.mCalibrateHardware();
-            if (num != 0)
+            int result = this.mCalibrateHardware();
+            if (result != 0)
             {
-                return num;
+                return result;
             }
             this.aLatestCalibData = new double[1, (int) Math.Floor(((double) this.aPH3.Length) / 2.0)];
             for (int i = 0; i < this.aPH3.Length; i++)
@@ -26,19 +26,19 @@ namespace MelneTra
                     this.aLatestCalibData[0, i / 2] = Math.Log10((double) this.aPH3[i]) * 20.0;
                 }
             }
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array3 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(this.aPH3);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(pReference);
-            MathWorks.MATLAB.NET.Arrays.MWArray[] arrayArray = InfoClass.Instance.JVX3Class.JVX3_Calibration(3, array3, array);
-            double[,] numArray = (double[,]) arrayArray[0].ToArray();
-            double[,] numArray2 = (double[,]) arrayArray[1].ToArray();
-            double[,] numArray3 = (double[,]) arrayArray[2].ToArray();
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray ph3 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(this.aPH3);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray reference = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(pReference);
+            MathWorks.MATLAB.NET.Arrays.MWArray[] outputs = InfoClass.Instance.JVX3Class.JVX3_Calibration(3, ph3, reference);
+            double[,] status = (double[,]) outputs[0].ToArray();
+            double[,] upperLimit = (double[,]) outputs[1].ToArray();
+            double[,] lowerLimit = (double[,]) outputs[2].ToArray();
             for (int j = 0; j < 0x200; j++)
             {
-                pLowerLimitData[j] = numArray3[0, j];
-                pUpperLimitData[j] = numArray2[0, j];
+                pLowerLimitData[j] = lowerLimit[0, j];
+                pUpperLimitData[j] = upperLimit[0, j];
                 pLatestCalibData[j] = this.aLatestCalibData[0, j];
             }
-            return (int) numArray[0, 0];
+            return (int) status[0, 0];
         }
 
         private int mCalibrateHardware()
@@ -51,20 +51,20 @@ namespace MelneTra
             {
                 return -1;
             }
-            int num = HWClass.mSetAudioParam(true);
+            int result = HWClass.mSetAudioParam(true);
             System.Threading.Thread.Sleep(250);
-            if (num != 0)
+            if (result != 0)
             {
-                return num;
+                return result;
             }
-            num = HWClass.mStartAudioLab();
-            if (num != 0)
+            result = HWClass.mStartAudioLab();
+            if (result != 0)
             {
-                return num;
+                return result;
             }
-            num = HWClass.mSequence(0, 0, 0, new float[0x400], new float[0x400], this.aPH3, new float[0x400], new int[0x200], new int[0x200], new int[0x400], new int[0x200], new int[0x200], new int[0x400], 0);
+            result = HWClass.mSequence(0, 0, 0, new float[0x400], new float[0x400], this.aPH3, new float[0x400], new int[0x200], new int[0x200], new int[0x400], new int[0x200], new int[0x200], new int[0x400], 0);
             HWClass.mStopAudio();
-            return num;
+            return result;
         }
     }
 
@@ -95,56 +95,56 @@ namespace MelneTra
 
         public void mAttenuation(int productID, Array aLPSM1, Array aLPSM2, Array aPH1, Array aPH2, Array aPH3, Array aCOH, Array pCalibData, double pProdSensitivity, uint aVolumeMic2)
         {
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray arg = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(productID);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array2 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aLPSM1);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array3 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aLPSM2);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array4 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aPH1);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array5 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aPH2);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array6 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aPH3);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array7 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aCOH);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array8 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(pCalibData);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array9 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(pProdSensitivity);
-            MathWorks.MATLAB.NET.Arrays.MWNumericArray array10 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray((long) aVolumeMic2);
-            MathWorks.MATLAB.NET.Arrays.MWArray[] arrayArray = InfoClass.Instance.JVX3Class.JVX3_Attenuation(5, arg, array2, array3, array4, array5, array6, array7, array8, array9, array10);
-            for (int i = 0; i < arrayArray.Length; i++)
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray product = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(productID);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray lpsm1 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aLPSM1);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray lpsm2 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aLPSM2);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray ph1 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aPH1);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray ph2 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aPH2);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray ph3 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aPH3);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray coh = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(aCOH);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray calibData = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(pCalibData);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray sensitivity = new MathWorks.MATLAB.NET.Arrays.MWNumericArray(pProdSensitivity);
+            MathWorks.MATLAB.NET.Arrays.MWNumericArray volumeMic2 = new MathWorks.MATLAB.NET.Arrays.MWNumericArray((long) aVolumeMic2);
+            MathWorks.MATLAB.NET.Arrays.MWArray[] outputs = InfoClass.Instance.JVX3Class.JVX3_Attenuation(5, product, lpsm1, lpsm2, ph1, ph2, ph3, coh, calibData, sensitivity, volumeMic2);
+            for (int i = 0; i < outputs.Length; i++)
             {
-                int num2 = 0;
+                int position = 0;
                 switch (i)
                 {
                     case 0:
                     case 2:
                     case 4:
                     {
-                        double[,] numArray = (double[,]) arrayArray[i].ToArray();
-                        double[] numArray2 = new double[numArray.Length];
-                        for (int j = 0; j < numArray.GetLength(0); j++)
+                        double[,] matrix = (double[,]) outputs[i].ToArray();
+                        double[] values = new double[matrix.Length];
+                        for (int j = 0; j < matrix.GetLength(0); j++)
                         {
-                            for (int k = 0; k < numArray.GetLength(1); k++)
+                            for (int k = 0; k < matrix.GetLength(1); k++)
                             {
-                                numArray2[num2] = numArray[j, k];
-                                num2++;
+                                values[position] = matrix[j, k];
+                                position++;
                             }
                         }
                         if (i == 0)
                         {
-                            this.fOB_PAR = numArray2;
+                            this.fOB_PAR = values;
                         }
                         else if (i == 2)
                         {
-                            this.fPERCENTILE = numArray2;
+                            this.fPERCENTILE = values;
                         }
                         else if (i == 4)
                         {
-                            this.fSPL = numArray2;
+                            this.fSPL = values;
                         }
                         continue;
                     }
                     case 1:
-                        this.fPAR = (double[,]) arrayArray[i].ToArray();
+                        this.fPAR = (double[,]) outputs[i].ToArray();
                         break;
 
                     case 3:
-                        this.fOB_SPL = (double[,]) arrayArray[i].ToArray();
+                        this.fOB_SPL = (double[,]) outputs[i].ToArray();
                         break;
                 }
             }

@@ -672,7 +672,7 @@ namespace MelneTra.Forms.Views
         /// </summary>
         private double mGetValueByIndex(int pIndex, FentatroLocalDatabaseDataSet.tbl_last_calibration_vectorDataTable pTable)
         {
-            double num = 0.0;
+            double defaultValue = 0.0;
             try
             {
                 for (int i = 0; i < pTable.Rows.Count; i++)
@@ -682,7 +682,7 @@ namespace MelneTra.Forms.Views
                         return pTable[i].dbl_value;
                     }
                 }
-                return num;
+                return defaultValue;
             }
             catch
             {
@@ -713,20 +713,20 @@ namespace MelneTra.Forms.Views
             {
                 // LeftEar is passed whichever ear this view serves.
                 FormMain.Instance.mResetViews(ViewEnum.LeftEar, false);
-                int num = 0;
-                num = this.aEar == EarEnum.Left ? InfoClass.Instance.VisitRow.int_left_product_size_range_id : InfoClass.Instance.VisitRow.int_right_product_size_range_id;
-                double num2 = 0.0;
+                int sizeRangeId = 0;
+                sizeRangeId = this.aEar == EarEnum.Left ? InfoClass.Instance.VisitRow.int_left_product_size_range_id : InfoClass.Instance.VisitRow.int_right_product_size_range_id;
+                double sensitivity = 0.0;
                 // The gain is the microphone sensitivity times the speaker sensitivity. When the
                 // speaker sensitivity reads exactly 0, 707 replaces it so the product is not zero.
-                num2 = (InfoClass.Instance.HW.SpkrSensitivity == 0f) ? (InfoClass.Instance.HW.MicSensitivity * 707.0) : (InfoClass.Instance.HW.MicSensitivity * InfoClass.Instance.HW.SpkrSensitivity);
-                int num3 = 0;
-                // In simulation mode mStartTest is skipped, num3 stays 0, and the flow goes
+                sensitivity = (InfoClass.Instance.HW.SpkrSensitivity == 0f) ? (InfoClass.Instance.HW.MicSensitivity * 707.0) : (InfoClass.Instance.HW.MicSensitivity * InfoClass.Instance.HW.SpkrSensitivity);
+                int result = 0;
+                // In simulation mode mStartTest is skipped, result stays 0, and the flow goes
                 // straight to mStartAttenuation.
                 if (!Properties.Settings.Default.SimulationMode)
                 {
-                    num3 = this.aAttenuationTest.mStartTest(num, num2, this.aLatestCalibData);
+                    result = this.aAttenuationTest.mStartTest(sizeRangeId, sensitivity, this.aLatestCalibData);
                 }
-                if (num3 != 0)
+                if (result != 0)
                 {
                     this.HideDiagram();
                     // A failure never downgrades a Passed view. Only a view that was not Passed is
@@ -735,10 +735,10 @@ namespace MelneTra.Forms.Views
                     {
                         FormMain.Instance.aNavigator.SetStatus(FormMain.Instance.CurrentView, NavStatusEnum.Failed);
                     }
-                    this.aAttenuationTest.mShowErrorMessage(num3);
-                    return num3;
+                    this.aAttenuationTest.mShowErrorMessage(result);
+                    return result;
                 }
-                this.aAttenuationTest.mStartAttenuation(num, this.aEar, num2, this.aLatestCalibData);
+                this.aAttenuationTest.mStartAttenuation(sizeRangeId, this.aEar, sensitivity, this.aLatestCalibData);
                 // The tests-performed count goes up only after a successful start. mUpdateButtons
                 // compares this count with the bank size.
                 InfoClass.Instance.JVX3Filters.IncrementTestsPerformed(this.aEar);
@@ -828,8 +828,8 @@ namespace MelneTra.Forms.Views
         {
             try
             {
-                int num;
-                FentatroLocalDatabaseDataSet.tbl_microphoneRow row;
+                int microphoneIndex;
+                FentatroLocalDatabaseDataSet.tbl_microphoneRow microphoneRow;
                 FentatroLocalDatabaseDataSet.tbl_microphoneDataTable dataTable = new FentatroLocalDatabaseDataSet.tbl_microphoneDataTable();
                 tbl_microphoneTableAdapter adapter = new tbl_microphoneTableAdapter();
                 if (adapter.FillByHardwareSerialNumber(dataTable, InfoClass.Instance.HW.SkrSerialNbr.ToString()) != 0)
@@ -838,40 +838,40 @@ namespace MelneTra.Forms.Views
                     // serial matches the current microphone is used.
                     if (dataTable.Rows.Count > 1)
                     {
-                        num = 0;
-                        foreach (FentatroLocalDatabaseDataSet.tbl_microphoneRow row2 in dataTable.Rows)
+                        microphoneIndex = 0;
+                        foreach (FentatroLocalDatabaseDataSet.tbl_microphoneRow candidateRow in dataTable.Rows)
                         {
-                            if (row2.c_micro_serial_number_id == InfoClass.Instance.HW.MicSerialNum.ToString())
+                            if (candidateRow.c_micro_serial_number_id == InfoClass.Instance.HW.MicSerialNum.ToString())
                             {
                                 break;
                             }
-                            num++;
+                            microphoneIndex++;
                         }
-                        row = dataTable[num];
+                        microphoneRow = dataTable[microphoneIndex];
                     }
                     else if (dataTable.Rows.Count == 1)
                     {
-                        row = dataTable[0];
+                        microphoneRow = dataTable[0];
                     }
                     else
                     {
                         throw new Exception("Couldn't find current microphone in DB, meaning it wasn't saved in DB.");
                     }
-                    FentatroLocalDatabaseDataSet.tbl_last_calibration_vectorDataTable table2 = new FentatroLocalDatabaseDataSet.tbl_last_calibration_vectorDataTable();
-                    tbl_last_calibration_vectorTableAdapter adapter2 = new tbl_last_calibration_vectorTableAdapter();
-                    adapter2.FillByMicrophoneId(table2, new int?(row.int_microphone_id));
+                    FentatroLocalDatabaseDataSet.tbl_last_calibration_vectorDataTable calibrationTable = new FentatroLocalDatabaseDataSet.tbl_last_calibration_vectorDataTable();
+                    tbl_last_calibration_vectorTableAdapter calibrationAdapter = new tbl_last_calibration_vectorTableAdapter();
+                    calibrationAdapter.FillByMicrophoneId(calibrationTable, new int?(microphoneRow.int_microphone_id));
                     // A vector is accepted only when it has exactly 0x200 rows. A partial vector
                     // is rejected as a whole rather than padded.
-                    if (table2.Rows.Count == aconstPowerSpectrumSize)
+                    if (calibrationTable.Rows.Count == aconstPowerSpectrumSize)
                     {
                         for (int i = 0; i < aconstPowerSpectrumSize; i++)
                         {
                             // Each entry is found by its int_index and not by its row position, so
                             // the row order in the table does not matter. Every lookup scans the
                             // whole table, and each index is looked up twice.
-                            if (this.mGetValueByIndex(i, table2) != double.MinValue)
+                            if (this.mGetValueByIndex(i, calibrationTable) != double.MinValue)
                             {
-                                this.aLatestCalibData[i] = this.mGetValueByIndex(i, table2);
+                                this.aLatestCalibData[i] = this.mGetValueByIndex(i, calibrationTable);
                             }
                             else
                             {
@@ -989,12 +989,12 @@ namespace MelneTra.Forms.Views
                     }
                     else
                     {
-                        int num = HWClass.mOpenFentaTroDriver();
+                        int result = HWClass.mOpenFentaTroDriver();
                         // The mode switch is called whatever code mOpenFentaTroDriver returns.
                         // Only setting the audio parameters and starting the noise depend on a 0
                         // result.
                         HWClass.mSwitchMode(this.aCurrentMode);
-                        if (num == 0)
+                        if (result == 0)
                         {
                             if (HWClass.mSetAudioParam(false) == 0)
                             {
@@ -1229,44 +1229,44 @@ namespace MelneTra.Forms.Views
         /// </summary>
         private void mBuildDiagrams()
         {
-            SeriesPoint[] pointArray2;
-            SeriesPoint[] pointArray3;
-            FormPercentile control;
+            SeriesPoint[] referencePoints;
+            SeriesPoint[] measurementPoints;
+            FormPercentile percentileChart;
             // mFilters runs first, because the PERCENTILE values read below come from it.
             InfoClass.Instance.JVX3Filters.mFilters(true);
             this.tabpagePercentile.Controls.Clear();
-            control = new FormPercentile(InfoClass.Instance.Product, InfoClass.Instance.JVX3Filters.PERCENTILE[0, 2], InfoClass.Instance.JVX3Filters.PERCENTILE[0, 1], InfoClass.Instance.JVX3Filters.PERCENTILE[0, 0], InfoClass.Instance.JVX3Attenuation(aEar).PAR[0, 0], InfoClass.Instance.JVX3Filters.PERCENTILE[0, 3], 0.0, 0.0, PercentileGraphUncertaintyTypeEnum.Measurement, InfoClass.Instance.JVX3Filters.PERCENTILE[0, 5]);
+            percentileChart = new FormPercentile(InfoClass.Instance.Product, InfoClass.Instance.JVX3Filters.PERCENTILE[0, 2], InfoClass.Instance.JVX3Filters.PERCENTILE[0, 1], InfoClass.Instance.JVX3Filters.PERCENTILE[0, 0], InfoClass.Instance.JVX3Attenuation(aEar).PAR[0, 0], InfoClass.Instance.JVX3Filters.PERCENTILE[0, 3], 0.0, 0.0, PercentileGraphUncertaintyTypeEnum.Measurement, InfoClass.Instance.JVX3Filters.PERCENTILE[0, 5]);
 
-            control.Dock = DockStyle.Fill;
-            this.tabpagePercentile.Controls.Add(control);
+            percentileChart.Dock = DockStyle.Fill;
+            this.tabpagePercentile.Controls.Add(percentileChart);
 
             this.splitContainer1.Panel2.Controls.Clear();
             // One point per band, at 125 to 8000 Hz. The (int) cast truncates, so 27.9 plots as
             // 27, while the labels round the same kind of value with Convert.ToInt32.
-            SeriesPoint[] pointArray = new SeriesPoint[] { new SeriesPoint(0x7d, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[0] }), new SeriesPoint(250, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[1] }), new SeriesPoint(500, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[2] }), new SeriesPoint(0x3e8, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[3] }), new SeriesPoint(0x7d0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[4] }), new SeriesPoint(0xfa0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[5] }), new SeriesPoint(0x1f40, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[6] }) };
+            SeriesPoint[] parPoints = new SeriesPoint[] { new SeriesPoint(0x7d, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[0] }), new SeriesPoint(250, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[1] }), new SeriesPoint(500, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[2] }), new SeriesPoint(0x3e8, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[3] }), new SeriesPoint(0x7d0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[4] }), new SeriesPoint(0xfa0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[5] }), new SeriesPoint(0x1f40, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_PAR[6] }) };
             // FormPAR takes the right ear's points as its first argument and the left ear's as its
             // second. The other slot is null.
             if (this.aEar == EarEnum.Right)
             {
-                FormPAR par2 = new FormPAR(pointArray, null);
-                par2.Dock = DockStyle.Fill;
-                this.splitContainer1.Panel2.Controls.Add(par2);
+                FormPAR parChart = new FormPAR(parPoints, null);
+                parChart.Dock = DockStyle.Fill;
+                this.splitContainer1.Panel2.Controls.Add(parChart);
             }
             else
             {
-                FormPAR par = new FormPAR(null, pointArray);
-                par.Dock = DockStyle.Fill;
-                this.splitContainer1.Panel2.Controls.Add(par);
+                FormPAR parChart = new FormPAR(null, parPoints);
+                parChart.Dock = DockStyle.Fill;
+                this.splitContainer1.Panel2.Controls.Add(parChart);
             }
 
             this.tabpageSPL.Controls.Clear();
             // OB_SPL row 0 feeds the first series and row 1 the second, over the same seven bands
             // as the PAR chart.
-            pointArray2 = new SeriesPoint[] { new SeriesPoint(0x7d, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 0] }), new SeriesPoint(250, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 1] }), new SeriesPoint(500, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 2] }), new SeriesPoint(0x3e8, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 3] }), new SeriesPoint(0x7d0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 4] }), new SeriesPoint(0xfa0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 5] }), new SeriesPoint(0x1f40, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 6] }) };
-            pointArray3 = new SeriesPoint[] { new SeriesPoint(0x7d, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 0] }), new SeriesPoint(250, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 1] }), new SeriesPoint(500, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 2] }), new SeriesPoint(0x3e8, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 3] }), new SeriesPoint(0x7d0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 4] }), new SeriesPoint(0xfa0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 5] }), new SeriesPoint(0x1f40, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 6] }) };
-            FormReference reference = new FormReference(pointArray2, pointArray3);
-            reference.Dock = DockStyle.Fill;
-            this.tabpageSPL.Controls.Add(reference);
+            referencePoints = new SeriesPoint[] { new SeriesPoint(0x7d, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 0] }), new SeriesPoint(250, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 1] }), new SeriesPoint(500, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 2] }), new SeriesPoint(0x3e8, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 3] }), new SeriesPoint(0x7d0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 4] }), new SeriesPoint(0xfa0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 5] }), new SeriesPoint(0x1f40, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[0, 6] }) };
+            measurementPoints = new SeriesPoint[] { new SeriesPoint(0x7d, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 0] }), new SeriesPoint(250, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 1] }), new SeriesPoint(500, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 2] }), new SeriesPoint(0x3e8, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 3] }), new SeriesPoint(0x7d0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 4] }), new SeriesPoint(0xfa0, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 5] }), new SeriesPoint(0x1f40, new object[] { (int)InfoClass.Instance.JVX3Attenuation(aEar).OB_SPL[1, 6] }) };
+            FormReference referenceChart = new FormReference(referencePoints, measurementPoints);
+            referenceChart.Dock = DockStyle.Fill;
+            this.tabpageSPL.Controls.Add(referenceChart);
 
             // The variability labels are made visible again after mDisplayDiagramsText, including
             // when it hid them because the value is 0.

@@ -44,28 +44,28 @@ namespace MelneTra.Forms.Views
                 this.aPARUncertaintyIndividual = pPARUncertaintyIndividual;
                 this.aPercentileGraphUncertainty = pUncertaintyType;
                 this.aProduct = pProduct;
-                int num = 0x40;
-                this.aX = new double[num + 1];
+                int intervals = 0x40;
+                this.aX = new double[intervals + 1];
                 this.aY = new double[this.aX.GetLength(0)];
                 // The curve is sampled at 65 points spaced sigma/8 apart, with mu at the centre
                 // index 32, so it spans mu ± 4 sigma. For example, mu = 20 and sigma = 4 give a
                 // step of 0.5 and x running from 4 to 36.
-                double num2 = (this.aSigma / 8.0) / 1.0;
-                this.aX[num >> 1] = this.aMu;
-                for (int i = (num >> 1) + 1; i < this.aX.GetLength(0); i++)
+                double step = (this.aSigma / 8.0) / 1.0;
+                this.aX[intervals >> 1] = this.aMu;
+                for (int i = (intervals >> 1) + 1; i < this.aX.GetLength(0); i++)
                 {
-                    double num5 = (i - (num >> 1)) * num2;
-                    double num6 = num5 + this.aMu;
-                    this.aX[i] = num6;
+                    double offset = (i - (intervals >> 1)) * step;
+                    double x = offset + this.aMu;
+                    this.aX[i] = x;
                 }
                 // The lower half mirrors the upper half around mu (x[j] = 2·mu − x[64 − j]), so
                 // the upper half must be filled first. For example, with mu = 20, x[64] = 36 gives
                 // x[0] = 4.
-                for (int j = 0; j < (num >> 1); j++)
+                for (int j = 0; j < (intervals >> 1); j++)
                 {
-                    int num7 = num - j;
-                    double num8 = (this.aX[num7] * -1.0) + (2.0 * this.aMu);
-                    this.aX[j] = num8;
+                    int mirrorIndex = intervals - j;
+                    double mirrored = (this.aX[mirrorIndex] * -1.0) + (2.0 * this.aMu);
+                    this.aX[j] = mirrored;
                 }
                 // These one-element buffers are reused by mAddUncertainty to hold the PAR position
                 // and the curve height at that position.
@@ -98,11 +98,11 @@ namespace MelneTra.Forms.Views
             {
                 for (int i = 0; i < pX.GetLength(0); i++)
                 {
-                    double num2 = -0.5 * Math.Pow((pX[i] - pMu) / pSigma, 2.0);
-                    double num3 = Math.Exp(num2);
+                    double exponent = -0.5 * Math.Pow((pX[i] - pMu) / pSigma, 2.0);
+                    double exponential = Math.Exp(exponent);
                     // The constant is 2π, so this factor is 1/(sigma·√(2π)).
-                    double num4 = 1.0 / (pSigma * Math.Sqrt(6.2831853071795862));
-                    pY[i] = num4 * num3;
+                    double factor = 1.0 / (pSigma * Math.Sqrt(6.2831853071795862));
+                    pY[i] = factor * exponential;
                 }
             }
             catch (Exception exception)
@@ -231,7 +231,7 @@ namespace MelneTra.Forms.Views
                 series.View = view;
                 series.ScaleType = ScaleType.Numerical;
                 series.Label.Visible = false;
-                double[] numArray2 = new double[2];
+                double[] x = new double[2];
                 double[] y = new double[2];
                 // The curve height at PAR is computed again here rather than taken from mAddPAR,
                 // so this method does not depend on mAddPAR having run.
@@ -241,18 +241,18 @@ namespace MelneTra.Forms.Views
                 {
                     // For example, PAR = 25 with a laboratory width of 3 gives a segment from 22
                     // to 28.
-                    numArray2[0] = this.aPAR - this.aPARUncertaintyLaboratory;
-                    numArray2[1] = this.aPAR + this.aPARUncertaintyLaboratory;
+                    x[0] = this.aPAR - this.aPARUncertaintyLaboratory;
+                    x[1] = this.aPAR + this.aPARUncertaintyLaboratory;
                 }
                 else if (pDrawing == PercentileGraphUncertaintyTypeEnum.Measurement)
                 {
-                    numArray2[0] = this.aPAR - this.aPARUncertaintyMeasurement;
-                    numArray2[1] = this.aPAR + this.aPARUncertaintyMeasurement;
+                    x[0] = this.aPAR - this.aPARUncertaintyMeasurement;
+                    x[1] = this.aPAR + this.aPARUncertaintyMeasurement;
                 }
                 else if (pDrawing == PercentileGraphUncertaintyTypeEnum.Individual)
                 {
-                    numArray2[0] = this.aPAR - this.aPARUncertaintyIndividual;
-                    numArray2[1] = this.aPAR + this.aPARUncertaintyIndividual;
+                    x[0] = this.aPAR - this.aPARUncertaintyIndividual;
+                    x[1] = this.aPAR + this.aPARUncertaintyIndividual;
                 }
                 if ((this.aPercentileGraphUncertainty == PercentileGraphUncertaintyTypeEnum.Laboratory) || (this.aPercentileGraphUncertainty == PercentileGraphUncertaintyTypeEnum.Measurement) || (this.aPercentileGraphUncertainty == PercentileGraphUncertaintyTypeEnum.Individual))
                 {
@@ -263,18 +263,18 @@ namespace MelneTra.Forms.Views
                 {
                     if (pDrawing == PercentileGraphUncertaintyTypeEnum.Laboratory)
                     {
-                        double num2 = this.yPAR[0] - (0.01 * max);
+                        double lowered = this.yPAR[0] - (0.01 * max);
                         // A lowered segment is clamped to 0 so it never drops below the base of
                         // the curve.
-                        if (num2 < 0.0)
+                        if (lowered < 0.0)
                         {
                             y[0] = 0.0;
                             y[1] = 0.0;
                         }
                         else
                         {
-                            y[0] = num2;
-                            y[1] = num2;
+                            y[0] = lowered;
+                            y[1] = lowered;
                         }
                     }
                     else if (pDrawing == PercentileGraphUncertaintyTypeEnum.Individual)
@@ -285,9 +285,9 @@ namespace MelneTra.Forms.Views
                 }
                 SeriesPoint point = new SeriesPoint();
                 SeriesPoint[] points = new SeriesPoint[2];
-                point = new SeriesPoint(numArray2[0], new object[] { y[0] });
+                point = new SeriesPoint(x[0], new object[] { y[0] });
                 points.SetValue(point, 0);
-                point = new SeriesPoint(numArray2[1], new object[] { y[1] });
+                point = new SeriesPoint(x[1], new object[] { y[1] });
                 points.SetValue(point, 1);
                 series.Points.AddRange(points);
                 this.chartGaussCurve.Series.AddRange(new DevExpress.XtraCharts.Series[] { series });

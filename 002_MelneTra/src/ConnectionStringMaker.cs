@@ -9,15 +9,15 @@ namespace MelneTra
     {
         public static string GetConnectionstring(string pDatabase)
         {
-            string str2 = string.Format("Data Source=\"{0}\"", GetDBPath(pDatabase));
-            string str3 = string.Format("Jet OLEDB:Database Password={0}", EncryptDecryptMgr.Decrypt(""));
-            return ("Provider=Microsoft.Jet.OLEDB.4.0" + ";" + str2 + ";" + "Persist Security Info=True" + ";" + str3);
+            string dataSource = string.Format("Data Source=\"{0}\"", GetDBPath(pDatabase));
+            string password = string.Format("Jet OLEDB:Database Password={0}", EncryptDecryptMgr.Decrypt(""));
+            return ("Provider=Microsoft.Jet.OLEDB.4.0" + ";" + dataSource + ";" + "Persist Security Info=True" + ";" + password);
         }
 
         public static string GetDBPath(string pDatabase)
         {
-            string str = "PELDERIO\\MelneTra";
-            string path = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\" + str + @"\" + pDatabase;
+            string folder = "PELDERIO\\MelneTra";
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\" + folder + @"\" + pDatabase;
             if (File.Exists(path))
             {
                 return path;

@@ -337,8 +337,8 @@ namespace MelneTra
 
         static public unsafe Int32 mGetZenrezaInfo(ref Int32 pProjectNumber, ref Int32 pPCBVersion, ref Int32 pUnitNumber, ref Single pUnitSensitivity, ref Int16 pZenrezaMode, ref Single pFirmwareVersion, ref String pSerialNumberString, ref Single pDLLVersion)
         {
-            Microsoft.Win32.RegistryKey ck= Microsoft.Win32.Registry.CurrentUser;
-            String lKey = ck + "\\Control Panel\\International";
+            Microsoft.Win32.RegistryKey lCurrentUserKey= Microsoft.Win32.Registry.CurrentUser;
+            String lKey = lCurrentUserKey + "\\Control Panel\\International";
             // Reads the user's decimal separator from the registry; "NULL" is the fallback when
             // the value is absent, and that case returns -1.
             String lSeparator = (String) Microsoft.Win32.Registry.GetValue(lKey, "sDecimal", "NULL");

@@ -204,15 +204,15 @@ namespace MelneTra
                                 ImageListBoxControl tImgListBoxControl = (ImageListBoxControl)pControl;
                                 int tISelectedIndex = tImgListBoxControl.SelectedIndex;
 
-                                ImageCollection imageCollectionControlBar = new ImageCollection();
+                                ImageCollection tImageCollection = new ImageCollection();
 
                                 if (FormMain.Instance.CurrentView == ViewEnum.ProductFamily)
                                 {
-                                    imageCollectionControlBar.ImageSize = new System.Drawing.Size(72, 72);
+                                    tImageCollection.ImageSize = new System.Drawing.Size(72, 72);
                                 }
                                 else if (FormMain.Instance.CurrentView == ViewEnum.Product)
                                 {
-                                    imageCollectionControlBar.ImageSize = new System.Drawing.Size(32, 32);
+                                    tImageCollection.ImageSize = new System.Drawing.Size(32, 32);
                                 }
                                 else
                                 {
@@ -225,33 +225,33 @@ namespace MelneTra
                                 // The counter is used as each new item's image index. It is raised
                                 // only when an item and its image are both added, so the two stay
                                 // aligned.
-                                int numberOfRadiobuttonsForStarting = 0;
+                                int tImageIndex = 0;
                                 tImgListBoxControl.Items.Clear();
                                 // The count comes from the enum named in ControlExtraInfo, but i
                                 // is cast to FamilyEnum or ProductEnum depending on the view.
                                 for (int i = 1; i < tImgListEnumNames.Length; i++)
                                 {
-                                    string controlBarListElement;
-                                    Image imageH;
+                                    string tItemText;
+                                    Image tFamilyImage;
 
                                     if (FormMain.Instance.CurrentView == ViewEnum.ProductFamily)
                                     {
-                                        controlBarListElement = LanguageDB.mGetValue(((FamilyEnum)i).ToString());
+                                        tItemText = LanguageDB.mGetValue(((FamilyEnum)i).ToString());
 
                                         // The Banded family is left out by comparing translated
                                         // texts.
-                                        if (!controlBarListElement.Equals(LanguageDB.mGetValue(FamilyEnum.Banded.ToString())))
+                                        if (!tItemText.Equals(LanguageDB.mGetValue(FamilyEnum.Banded.ToString())))
                                         {
-                                            DevExpress.XtraEditors.Controls.ImageListBoxItem itemForImageListBox = new DevExpress.XtraEditors.Controls.ImageListBoxItem(controlBarListElement, numberOfRadiobuttonsForStarting);
-                                            imageH = ResourceBasedUpdateClass.mGetFamilyImage((FamilyEnum)i, ImageSizeEnum.Image128x128);
-                                            imageCollectionControlBar.AddImage(imageH);
+                                            DevExpress.XtraEditors.Controls.ImageListBoxItem itemForImageListBox = new DevExpress.XtraEditors.Controls.ImageListBoxItem(tItemText, tImageIndex);
+                                            tFamilyImage = ResourceBasedUpdateClass.mGetFamilyImage((FamilyEnum)i, ImageSizeEnum.Image128x128);
+                                            tImageCollection.AddImage(tFamilyImage);
                                             tImgListBoxControl.Items.Add(itemForImageListBox);
-                                            numberOfRadiobuttonsForStarting++;
+                                            tImageIndex++;
                                         }
                                     }
                                     else if (FormMain.Instance.CurrentView == ViewEnum.Product)
                                     {
-                                        controlBarListElement = LanguageDB.mGetValue(((ProductEnum)i).ToString());
+                                        tItemText = LanguageDB.mGetValue(((ProductEnum)i).ToString());
                                         switch (ResourceBasedUpdateClass.mGetProductType((ProductEnum)i))
                                         {
                                             // Undefined and NotAvailable products get no entry.
@@ -267,11 +267,11 @@ namespace MelneTra
                                                     // InfoClass are listed.
                                                     if (InfoClass.Instance.Family == ResourceBasedUpdateClass.mGetFamilyEnum((ProductEnum)i))
                                                     {
-                                                        DevExpress.XtraEditors.Controls.ImageListBoxItem itemForImageListBox = new DevExpress.XtraEditors.Controls.ImageListBoxItem(controlBarListElement, numberOfRadiobuttonsForStarting);
-                                                        Image imageH1 = ResourceBasedUpdateClass.mGetProductImage((ProductEnum)i, ImageSizeEnum.Image32x32);
-                                                        imageCollectionControlBar.AddImage(imageH1);
+                                                        DevExpress.XtraEditors.Controls.ImageListBoxItem itemForImageListBox = new DevExpress.XtraEditors.Controls.ImageListBoxItem(tItemText, tImageIndex);
+                                                        Image tProductImage = ResourceBasedUpdateClass.mGetProductImage((ProductEnum)i, ImageSizeEnum.Image32x32);
+                                                        tImageCollection.AddImage(tProductImage);
                                                         tImgListBoxControl.Items.Add(itemForImageListBox);
-                                                        numberOfRadiobuttonsForStarting++;
+                                                        tImageIndex++;
                                                     }
                                                 }
                                                 break;
@@ -279,7 +279,7 @@ namespace MelneTra
                                     }
                                 }
 
-                                tImgListBoxControl.ImageList = imageCollectionControlBar;
+                                tImgListBoxControl.ImageList = tImageCollection;
 
                                 // The restored index is a position in the rebuilt list. If entries
                                 // were filtered differently it may point to another entry.

@@ -204,14 +204,14 @@ namespace MelneTra.Forms.Views
                     // Enum.GetNames returns the names in value order, so the loop index is cast
                     // straight to FamilyEnum; this holds only while the values run 0, 1, 2, ...
                     // with no gaps.
-                    string[] products = Enum.GetNames(typeof(FamilyEnum));
+                    string[] families = Enum.GetNames(typeof(FamilyEnum));
 
                     // imageIndex counts only the items actually added, so after Banded is skipped
                     // each item still points at the image added next to it. Example: if Banded is
                     // value 2, value 3 becomes item 1 with image 1.
                     int imageIndex = 1; // we need here index one, because the FamilyEnum.Nothing should not be counted
 
-                    for (int i = 1; i < products.GetLength(0); i++)
+                    for (int i = 1; i < families.GetLength(0); i++)
                     {  // i is set to 1 in order to remove Nothing from the combobox
                         //removing banded
                         string name = ResourceBasedUpdateClass.mGetFamilyName((FamilyEnum)i);
@@ -247,10 +247,10 @@ namespace MelneTra.Forms.Views
 
         private void mSetImageListBoxToCurrentFamily()
         {
-            string familiyName = ResourceBasedUpdateClass.mGetFamilyName(InfoClass.Instance.Family);
+            string familyName = ResourceBasedUpdateClass.mGetFamilyName(InfoClass.Instance.Family);
             // FindString returns -1 when the stored family's name is not in the list, for example
             // Banded.
-            int index = this.imageListBoxSelectFamily.FindString(familiyName);
+            int index = this.imageListBoxSelectFamily.FindString(familyName);
             this.imageListBoxSelectFamily.SetSelected(index, true);
         }
 

@@ -36,8 +36,8 @@ namespace MelneTra.Forms.Views
         private DevExpress.XtraEditors.GroupControl groupcontrolView;
         private DevExpress.XtraEditors.TextEdit textEditProductLotLeftEar;
         private DevExpress.XtraEditors.TextEdit textEditProductLotRightEar;
-        private int acomboboxRightEarSizeLeftPassedIndex;
-        private int acomboboxRightEarSizeRightPassedIndex;
+        private int aComboboxLeftEarSizePassedIndex;
+        private int aComboboxRightEarSizePassedIndex;
         private int aProductId;
         private DevExpress.XtraEditors.GroupControl groupcontrolBothEars;
         private int aComboboxProductSizePassedIndex;
@@ -576,13 +576,13 @@ namespace MelneTra.Forms.Views
                 switch (FormMain.Instance.aNavigator.GetStatus(FormMain.Instance.CurrentView))
                 {
                     case NavStatusEnum.Passing:
-                        FentatroLocalDatabaseDataSet.tbl_product_size_rangeDataTable lFentatroLocalDatabaseDataSetRow = new FentatroLocalDatabaseDataSet.tbl_product_size_rangeDataTable();
-                        FentatroLocalDatabaseDataSetTableAdapters.tbl_product_size_rangeTableAdapter lFentatroLocalDatabaseDataSetRowAdapter = new MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters.tbl_product_size_rangeTableAdapter();
-                        lFentatroLocalDatabaseDataSetRowAdapter.FillByProductId(lFentatroLocalDatabaseDataSetRow, this.aProductId);
+                        FentatroLocalDatabaseDataSet.tbl_product_size_rangeDataTable lProductSizeRangeTable = new FentatroLocalDatabaseDataSet.tbl_product_size_rangeDataTable();
+                        FentatroLocalDatabaseDataSetTableAdapters.tbl_product_size_rangeTableAdapter lProductSizeRangeAdapter = new MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters.tbl_product_size_rangeTableAdapter();
+                        lProductSizeRangeAdapter.FillByProductId(lProductSizeRangeTable, this.aProductId);
 
                         if (InfoClass.Instance.Family != FamilyEnum.Custom)
                         {
-                            foreach (FentatroLocalDatabaseDataSet.tbl_product_size_rangeRow lrow in lFentatroLocalDatabaseDataSetRow.Rows)
+                            foreach (FentatroLocalDatabaseDataSet.tbl_product_size_rangeRow lrow in lProductSizeRangeTable.Rows)
                             {
                                 if (comboboxProductSize.SelectedItem.ToString() == LanguageDB.mGetValue(lrow.c_product_size_value))
                                 {
@@ -595,7 +595,7 @@ namespace MelneTra.Forms.Views
                         }
                         else
                         {
-                            foreach (FentatroLocalDatabaseDataSet.tbl_product_size_rangeRow lrow in lFentatroLocalDatabaseDataSetRow.Rows)
+                            foreach (FentatroLocalDatabaseDataSet.tbl_product_size_rangeRow lrow in lProductSizeRangeTable.Rows)
                             {
                                 if (comboboxLeftEarSize.SelectedItem.ToString() == ((ProductSizeEnum)lrow.int_product_size_range_id).ToString())
                                 {
@@ -603,7 +603,7 @@ namespace MelneTra.Forms.Views
                                     break;
                                 }
                             }
-                            foreach (FentatroLocalDatabaseDataSet.tbl_product_size_rangeRow lrow in lFentatroLocalDatabaseDataSetRow.Rows)
+                            foreach (FentatroLocalDatabaseDataSet.tbl_product_size_rangeRow lrow in lProductSizeRangeTable.Rows)
                             {
                                 if (comboboxRightEarSize.SelectedItem.ToString() == ((ProductSizeEnum)lrow.int_product_size_range_id).ToString())
                                 {
@@ -611,8 +611,8 @@ namespace MelneTra.Forms.Views
                                     break;
                                 }
                             }
-                            this.acomboboxRightEarSizeLeftPassedIndex = this.comboboxLeftEarSize.SelectedIndex;
-                            this.acomboboxRightEarSizeRightPassedIndex = this.comboboxRightEarSize.SelectedIndex;
+                            this.aComboboxLeftEarSizePassedIndex = this.comboboxLeftEarSize.SelectedIndex;
+                            this.aComboboxRightEarSizePassedIndex = this.comboboxRightEarSize.SelectedIndex;
                             InfoClass.Instance.VisitRow.c_sonocustom_left_productlot = this.textEditProductLotLeftEar.Text;
                             InfoClass.Instance.VisitRow.c_sonocustom_right_productlot = this.textEditProductLotRightEar.Text;
 
@@ -666,49 +666,49 @@ namespace MelneTra.Forms.Views
                     }
                 }
 
-                FentatroLocalDatabaseDataSet.tbl_product_size_rangeDataTable lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1 = new FentatroLocalDatabaseDataSet.tbl_product_size_rangeDataTable();
-                FentatroLocalDatabaseDataSetTableAdapters.tbl_product_size_rangeTableAdapter lFentatroLocalDatabaseDataSetTbl_product_size_rangeTableAdapter1 = new FentatroLocalDatabaseDataSetTableAdapters.tbl_product_size_rangeTableAdapter();
-                lFentatroLocalDatabaseDataSetTbl_product_size_rangeTableAdapter1.FillByProductId(lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1, (int)InfoClass.Instance.Product);
+                FentatroLocalDatabaseDataSet.tbl_product_size_rangeDataTable lProductSizeRangeTable = new FentatroLocalDatabaseDataSet.tbl_product_size_rangeDataTable();
+                FentatroLocalDatabaseDataSetTableAdapters.tbl_product_size_rangeTableAdapter lProductSizeRangeAdapter = new FentatroLocalDatabaseDataSetTableAdapters.tbl_product_size_rangeTableAdapter();
+                lProductSizeRangeAdapter.FillByProductId(lProductSizeRangeTable, (int)InfoClass.Instance.Product);
 
-                if (lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1.Rows.Count == 0)
-                    throw new Exception("in ProductSizeStatus tbl_product_size_rangeDataTable1.Rows.Count=" + lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1.Rows.Count.ToString());
+                if (lProductSizeRangeTable.Rows.Count == 0)
+                    throw new Exception("in ProductSizeStatus tbl_product_size_rangeDataTable1.Rows.Count=" + lProductSizeRangeTable.Rows.Count.ToString());
 
-                this.aProductId = lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[0].int_product_id;
+                this.aProductId = lProductSizeRangeTable[0].int_product_id;
                 this.comboboxProductSize.Properties.Items.Clear();
                 this.aComboboxProductSizePassedIndex = -1;
                 this.comboboxLeftEarSize.Properties.Items.Clear();
                 this.comboboxRightEarSize.Properties.Items.Clear();
-                for (int li = 0; li < lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1.Rows.Count; li++)
+                for (int li = 0; li < lProductSizeRangeTable.Rows.Count; li++)
                 {
                     if (InfoClass.Instance.Family != FamilyEnum.Custom)
                     {
                         if (this.aProductId == (int)ProductEnum.EarSoft)
                         {
-                            if (lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value != "Large")
+                            if (lProductSizeRangeTable[li].c_product_size_value != "Large")
                             {
-                                this.comboboxProductSize.Properties.Items.Add(LanguageDB.mGetValue(lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value));
-                                if (!InfoClass.Instance.VisitRow.Isint_left_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_left_product_size_range_id == lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].int_product_size_range_id)
+                                this.comboboxProductSize.Properties.Items.Add(LanguageDB.mGetValue(lProductSizeRangeTable[li].c_product_size_value));
+                                if (!InfoClass.Instance.VisitRow.Isint_left_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_left_product_size_range_id == lProductSizeRangeTable[li].int_product_size_range_id)
                                     this.aComboboxProductSizePassedIndex = this.comboboxProductSize.Properties.Items.Count - 1;
                             }
                         }
                         else
                         {
-                            this.comboboxProductSize.Properties.Items.Add(LanguageDB.mGetValue(lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value));
-                            if (!InfoClass.Instance.VisitRow.Isint_left_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_left_product_size_range_id == lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].int_product_size_range_id)
+                            this.comboboxProductSize.Properties.Items.Add(LanguageDB.mGetValue(lProductSizeRangeTable[li].c_product_size_value));
+                            if (!InfoClass.Instance.VisitRow.Isint_left_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_left_product_size_range_id == lProductSizeRangeTable[li].int_product_size_range_id)
                                 this.aComboboxProductSizePassedIndex = this.comboboxProductSize.Properties.Items.Count - 1;
                         }
                     }
                     else
                     {
-                        this.comboboxLeftEarSize.Properties.Items.Add(LanguageDB.mGetValue(lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value));
-                        this.comboboxRightEarSize.Properties.Items.Add(LanguageDB.mGetValue(lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].c_product_size_value));
+                        this.comboboxLeftEarSize.Properties.Items.Add(LanguageDB.mGetValue(lProductSizeRangeTable[li].c_product_size_value));
+                        this.comboboxRightEarSize.Properties.Items.Add(LanguageDB.mGetValue(lProductSizeRangeTable[li].c_product_size_value));
 
                         if (FormMain.Instance.aNavigator.GetStatus(ViewEnum.Product) == NavStatusEnum.Passed)
                         {
-                            if (!InfoClass.Instance.VisitRow.Isint_left_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_left_product_size_range_id == lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].int_product_size_range_id)
-                                this.acomboboxRightEarSizeLeftPassedIndex = li;
-                            if (!InfoClass.Instance.VisitRow.Isint_right_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_right_product_size_range_id == lFentatroLocalDatabaseDataSetTbl_product_size_rangeDataTable1[li].int_product_size_range_id)
-                                this.acomboboxRightEarSizeRightPassedIndex = li;
+                            if (!InfoClass.Instance.VisitRow.Isint_left_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_left_product_size_range_id == lProductSizeRangeTable[li].int_product_size_range_id)
+                                this.aComboboxLeftEarSizePassedIndex = li;
+                            if (!InfoClass.Instance.VisitRow.Isint_right_product_size_range_idNull() && InfoClass.Instance.VisitRow.int_right_product_size_range_id == lProductSizeRangeTable[li].int_product_size_range_id)
+                                this.aComboboxRightEarSizePassedIndex = li;
                         }
                     }
                 }
@@ -752,8 +752,8 @@ namespace MelneTra.Forms.Views
                 }
                 else
                 {
-                    this.comboboxLeftEarSize.SelectedIndex = this.acomboboxRightEarSizeLeftPassedIndex;
-                    this.comboboxRightEarSize.SelectedIndex = this.acomboboxRightEarSizeRightPassedIndex;
+                    this.comboboxLeftEarSize.SelectedIndex = this.aComboboxLeftEarSizePassedIndex;
+                    this.comboboxRightEarSize.SelectedIndex = this.aComboboxRightEarSizePassedIndex;
 
                     if (!InfoClass.Instance.VisitRow.Isc_sonocustom_left_productlotNull())
                         this.textEditProductLotLeftEar.Text = InfoClass.Instance.VisitRow.c_sonocustom_left_productlot;
@@ -870,9 +870,9 @@ namespace MelneTra.Forms.Views
                         {
                             FormMain.Instance.EnableViewEvents = false;
                             if (pEarEnum == EarEnum.Left)
-                                this.comboboxLeftEarSize.SelectedIndex = this.acomboboxRightEarSizeLeftPassedIndex;
+                                this.comboboxLeftEarSize.SelectedIndex = this.aComboboxLeftEarSizePassedIndex;
                             else
-                                this.comboboxRightEarSize.SelectedIndex = this.acomboboxRightEarSizeRightPassedIndex;
+                                this.comboboxRightEarSize.SelectedIndex = this.aComboboxRightEarSizePassedIndex;
 
                             FormMain.Instance.EnableViewEvents = true;
                         }

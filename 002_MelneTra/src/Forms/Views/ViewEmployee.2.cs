@@ -533,10 +533,10 @@ namespace MelneTra.Forms.Views
             {
                 if (this.aDatabaseDataSet.qry_visit_product.Rows.Count != 0)
                 {
-                    foreach (MelneTra.Database.Results.FentatroLocalDatabaseDataSet.qry_visit_productRow expoRow
+                    foreach (MelneTra.Database.Results.FentatroLocalDatabaseDataSet.qry_visit_productRow visitRow
                         in this.aDatabaseDataSet.qry_visit_product)
                     {
-                        expoRow.c_implementer_code_id = EncryptDecryptMgr.Decrypt(expoRow.c_implementer_code_id);
+                        visitRow.c_implementer_code_id = EncryptDecryptMgr.Decrypt(visitRow.c_implementer_code_id);
                     }
                 }
             }
@@ -563,13 +563,13 @@ namespace MelneTra.Forms.Views
             {
                 if (this.aDatabaseDataSet.qry_visit_product.Rows.Count != 0)
                 {
-                    foreach (MelneTra.Database.Results.FentatroLocalDatabaseDataSet.qry_visit_productRow expoRow
+                    foreach (MelneTra.Database.Results.FentatroLocalDatabaseDataSet.qry_visit_productRow visitRow
                         in this.aDatabaseDataSet.qry_visit_product)
                     {
-                        if (ResourceBasedUpdateClass.mGetProductType((ProductEnum)expoRow.int_product_id) == ProductTypeEnum.OtherProduct)
+                        if (ResourceBasedUpdateClass.mGetProductType((ProductEnum)visitRow.int_product_id) == ProductTypeEnum.OtherProduct)
                         {
-                            expoRow.int_sonocustom_selected_left_fitler_id = 0;
-                            expoRow.int_sonocustom_selected_right_filter_id = 0;
+                            visitRow.int_sonocustom_selected_left_fitler_id = 0;
+                            visitRow.int_sonocustom_selected_right_filter_id = 0;
                         }
                     }
                 }

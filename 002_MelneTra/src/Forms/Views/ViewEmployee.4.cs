@@ -408,12 +408,12 @@ namespace MelneTra.Forms.Views
         /// </summary>
         private bool mViewExposureInactiveEditor(GridView gridview)
         {
-            Int32 aRowAudiogram = gridview.FocusedRowHandle;
+            Int32 aRowExposureInfo = gridview.FocusedRowHandle;
             // This assumes a real data row is focused. On the new-item row or a group row,
             // GetDataRow returns null.
-            FentatroLocalDatabaseDataSet.tbl_exposure_infoRow anAudiogram = gridview.GetDataRow(aRowAudiogram) as FentatroLocalDatabaseDataSet.tbl_exposure_infoRow;
+            FentatroLocalDatabaseDataSet.tbl_exposure_infoRow anExposureInfo = gridview.GetDataRow(aRowExposureInfo) as FentatroLocalDatabaseDataSet.tbl_exposure_infoRow;
             qry_exposure_info_visitTableAdapter aVisitForExposureInfoAdapter = new qry_exposure_info_visitTableAdapter();
-            aVisitForExposureInfoAdapter.Fill(aDatabaseDataSet.qry_exposure_info_visit, anAudiogram.guid_exposure_info_id);
+            aVisitForExposureInfoAdapter.Fill(aDatabaseDataSet.qry_exposure_info_visit, anExposureInfo.guid_exposure_info_id);
 
             return (aDatabaseDataSet.qry_exposure_info_visit.Rows.Count != 0);
         }
@@ -454,10 +454,10 @@ namespace MelneTra.Forms.Views
 
                     // Single quotes are doubled so a name such as O'Brien still forms a valid
                     // DataTable filter expression.
-                    DataRow[] anarray = _tbl_company.Select("c_company_name='" + (MelneTra.Properties.Settings.Default.LastSelectedCompany ?? "").Replace("'", "''") + "'");
-                    if (anarray.Length > 0)
+                    DataRow[] aCompanyRows = _tbl_company.Select("c_company_name='" + (MelneTra.Properties.Settings.Default.LastSelectedCompany ?? "").Replace("'", "''") + "'");
+                    if (aCompanyRows.Length > 0)
                     {
-                        companyRow = (FentatroLocalDatabaseDataSet.tbl_companyRow)anarray[0];
+                        companyRow = (FentatroLocalDatabaseDataSet.tbl_companyRow)aCompanyRows[0];
                     }
                 }
 

@@ -336,7 +336,7 @@ namespace MelneTra.ReportGenerator
             mReportTitle();
             mReportHeader();
 
-            int pVisitTypeID;
+            int pVisitResultTypeID;
             ProductEnum aProductEnum;
 
             // One table per result type except the enum's first value. tables[i - 1] holds result
@@ -398,11 +398,11 @@ namespace MelneTra.ReportGenerator
                         aProductEnum = ResourceBasedUpdateClass.mGetProductFromProductSize((ProductSizeEnum)dr.int_left_product_size_range_id);
                     }
 
-                    pVisitTypeID = dr.int_visit_result_type_id;
+                    pVisitResultTypeID = dr.int_visit_result_type_id;
                     // The visit's result type id indexes the tables directly. An id of 0 or above
                     // the enum range throws here, the catch below swallows it, and the visit is
                     // left out of the report.
-                    drTable = tables[pVisitTypeID - 1].NewRow();
+                    drTable = tables[pVisitResultTypeID - 1].NewRow();
 
                     drTable["Name"] = drEmployee.c_first_name + " " + drEmployee.c_last_name;
 
@@ -440,7 +440,7 @@ namespace MelneTra.ReportGenerator
                     // Ineligible shows a dash and never reads drResults. For any other result type, a
                     // visit with no filtered results leaves drResults null, throws below, and is
                     // skipped by the catch.
-                    if (pVisitTypeID == (int)VisitResultTypeEnum.Ineligible)
+                    if (pVisitResultTypeID == (int)VisitResultTypeEnum.Ineligible)
                     {
                         drTable["PARBinaural"] = "-";
                     }
@@ -473,7 +473,7 @@ namespace MelneTra.ReportGenerator
                     drTable["TechnicianCode"] = EncryptDecryptMgr.Decrypt(dr.c_implementer_code_id);
                     drTable["SoftwareVersion"] = dr.c_software_version;
 
-                    tables[pVisitTypeID - 1].Rows.Add(drTable);
+                    tables[pVisitResultTypeID - 1].Rows.Add(drTable);
                 }
                 catch (Exception)
                 {

@@ -251,7 +251,7 @@ namespace MelneTra.ReportGenerator {
   /// passed as the first series and index 0 as the second.
   /// </summary>
   private void mPARChart() {
-   SeriesPoint[] vData1 =
+   SeriesPoint[] vRightData =
     {
      new SeriesPoint(125, new object[] {(int)aOctaveBandPARArray[1][0]}),
      new SeriesPoint(250, new object[] {(int)aOctaveBandPARArray[1][1]}),
@@ -262,7 +262,7 @@ namespace MelneTra.ReportGenerator {
      new SeriesPoint((object)"8k", new object[] {(int)aOctaveBandPARArray[1][6]})
     };
 
-   SeriesPoint[] vData2 =
+   SeriesPoint[] vLeftData =
     {
      new SeriesPoint(125, new object[] {(int)aOctaveBandPARArray[0][0]}),
      new SeriesPoint(250, new object[] {(int)aOctaveBandPARArray[0][1]}),
@@ -273,7 +273,7 @@ namespace MelneTra.ReportGenerator {
      new SeriesPoint((object)"8k", new object[] {(int)aOctaveBandPARArray[0][6]})
     };
 
-   var vPARChart = new FormPAR(vData1, vData2) { Height = 240, Width = 240 };
+   var vPARChart = new FormPAR(vRightData, vLeftData) { Height = 240, Width = 240 };
    var ms = new MemoryStream();
 
    try {
@@ -670,15 +670,15 @@ namespace MelneTra.ReportGenerator {
   }
 
   private void mFittingProfileChart() {
-   var vData = new FormPercentile(aProduct, aPercentileSTD, aPercentileMean, aPercentileThreshold, aPARBinaural, 0,
-                                  aPercentilePARLaboratoryUncertainty, aPercentilePARIndividualUncertainty,
-                                  aPercentileGraphUncertaintyType, aPercentileTMA);
+   var vPercentileChart = new FormPercentile(aProduct, aPercentileSTD, aPercentileMean, aPercentileThreshold, aPARBinaural, 0,
+                                             aPercentilePARLaboratoryUncertainty, aPercentilePARIndividualUncertainty,
+                                             aPercentileGraphUncertaintyType, aPercentileTMA);
 
    // The chart is exported to JPEG in memory and redrawn as an image, at its natural pixel size at
    // the left edge.
    using (var ms = new MemoryStream()) {
     Image img = null;
-    vData.mBuildDiagram().ExportToImage(ms, ImageFormat.Jpeg);
+    vPercentileChart.mBuildDiagram().ExportToImage(ms, ImageFormat.Jpeg);
     img = Image.FromStream(ms);
     PS.Graph.DrawImage(img, new RectangleF(0, PosYInPage, img.Width, img.Height), BorderSide.All, Color.Transparent);
     PosYInPage += img.Height;

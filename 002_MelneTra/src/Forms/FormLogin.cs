@@ -182,12 +182,12 @@ namespace MelneTra.Forms
                     && InfoClass.Instance.ImplementerCode != EncryptDecryptMgr.Decrypt(Properties.Settings.Default.TraineeUser))
                 {
                     //Load implementer data
-                    FentatroLocalDatabaseDataSet.tbl_implementerRow irow = this.aDatabaseDataSet.tbl_implementer.FindByc_implementer_code_id(EncryptDecryptMgr.Encrypt(InfoClass.Instance.ImplementerCode));
+                    FentatroLocalDatabaseDataSet.tbl_implementerRow lImplementerRow = this.aDatabaseDataSet.tbl_implementer.FindByc_implementer_code_id(EncryptDecryptMgr.Encrypt(InfoClass.Instance.ImplementerCode));
 
-                    InfoClass.Instance.ImplementerFirstName = EncryptDecryptMgr.Decrypt(irow.c_first_name);
-                    InfoClass.Instance.ImplementerLastName = EncryptDecryptMgr.Decrypt(irow.c_last_name);
-                    InfoClass.Instance.Language = LanguageDB.mGetLanguage(irow.int_language_id);
-                    InfoClass.Instance.CountryCode = irow.int_country_code_id;
+                    InfoClass.Instance.ImplementerFirstName = EncryptDecryptMgr.Decrypt(lImplementerRow.c_first_name);
+                    InfoClass.Instance.ImplementerLastName = EncryptDecryptMgr.Decrypt(lImplementerRow.c_last_name);
+                    InfoClass.Instance.Language = LanguageDB.mGetLanguage(lImplementerRow.int_language_id);
+                    InfoClass.Instance.CountryCode = lImplementerRow.int_country_code_id;
                 }
 
                 //Save current index

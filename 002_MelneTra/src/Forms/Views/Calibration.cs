@@ -512,7 +512,7 @@ namespace MelneTra.Forms.Views
                     // These hold the last finite value of each curve. A NaN or infinite bin
                     // repeats that value so the line has no gap. If the very first bins are not
                     // finite, they are drawn at 0.
-                    double lLast = 0.0;
+                    double lReferenceLast = 0.0;
                     double lLatestCalibrationLast = 0.0;
                     double lHigherLimitLast = 0;
                     double lLowerLimitRefLast = 0;
@@ -527,11 +527,11 @@ namespace MelneTra.Forms.Views
                             lLatestCalibrationLast = aLatestCalibData[lF];
                         }
                         if (double.IsInfinity(aReferenceCalibData[lF]) || double.IsNaN(aReferenceCalibData[lF]))
-                            referenceCalibPoints[lF - 1] = new SeriesPoint(Math.Log10(lF * aDeltaF), lLast);
+                            referenceCalibPoints[lF - 1] = new SeriesPoint(Math.Log10(lF * aDeltaF), lReferenceLast);
                         else
                         {
                             referenceCalibPoints[lF - 1] = new SeriesPoint(Math.Log10(lF * aDeltaF), aReferenceCalibData[lF]);
-                            lLast = aReferenceCalibData[lF];
+                            lReferenceLast = aReferenceCalibData[lF];
                         }
                         if (double.IsInfinity(aUpperLimitRef[lF]) || double.IsNaN(aUpperLimitRef[lF]))
                             higherLimitRefPoints[lF - 1] = new SeriesPoint(Math.Log10(lF * aDeltaF), lHigherLimitLast);

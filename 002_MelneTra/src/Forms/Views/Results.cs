@@ -279,19 +279,19 @@ namespace MelneTra.Forms.Views
                 {
                     string LeftFilter;
                     string RightFilter;
-                    string SelectedMuffs;
+                    string FilterEnumName;
 
                     if (InfoClass.Instance.Product == ProductEnum.CustomEar)
                     {
                         LeftFilter = LanguageDB.mGetValue(((FilterEnum)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id).ToString());
                         RightFilter = LanguageDB.mGetValue(((FilterEnum)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id).ToString());
-                        SelectedMuffs = "FilterEnum";
+                        FilterEnumName = "FilterEnum";
                     }
                     else
                     {
                         LeftFilter = LanguageDB.mGetValue(((SonusFilterEnum)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id).ToString());
                         RightFilter = LanguageDB.mGetValue(((SonusFilterEnum)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id).ToString());
-                        SelectedMuffs = "SonusFilterEnum";
+                        FilterEnumName = "SonusFilterEnum";
                     }
 
                     // Items are found by their localized caption, so the text must match the one
@@ -300,16 +300,16 @@ namespace MelneTra.Forms.Views
                     // before this runs.
                     imagecomboboxSelectedLeft.SelectedItem = imagecomboboxSelectedLeft.Properties.Items.GetItem(LeftFilter);
                     // Overwrites the designer name with the name of the enum type in use.
-                    imagecomboboxSelectedLeft.Name = SelectedMuffs;
+                    imagecomboboxSelectedLeft.Name = FilterEnumName;
 
                     imagecomboboxRecommendedLeft.SelectedItem = imagecomboboxRecommendedLeft.Properties.Items.GetItem(LeftFilter);
-                    imagecomboboxRecommendedLeft.Name = SelectedMuffs;
+                    imagecomboboxRecommendedLeft.Name = FilterEnumName;
 
                     imagecomboboxSelectedRight.SelectedItem = imagecomboboxSelectedRight.Properties.Items.GetItem(RightFilter);
-                    imagecomboboxSelectedRight.Name = SelectedMuffs;
+                    imagecomboboxSelectedRight.Name = FilterEnumName;
 
                     imagecomboboxRecommendedRight.SelectedItem = imagecomboboxRecommendedRight.Properties.Items.GetItem(RightFilter);
-                    imagecomboboxRecommendedRight.Name = SelectedMuffs;
+                    imagecomboboxRecommendedRight.Name = FilterEnumName;
                 }
             }
             catch (Exception ex)

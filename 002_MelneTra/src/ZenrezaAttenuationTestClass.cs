@@ -32,30 +32,30 @@ namespace MelneTra
         {
             HWClass.mCloseFentaTroDriver();
             System.Threading.Thread.Sleep(100);
-            int num = HWClass.mOpenFentaTroDriver();
+            int result = HWClass.mOpenFentaTroDriver();
             System.Threading.Thread.Sleep(100);
-            if (num == 0 && !InfoClass.Instance.HW.DriverIsOpen)
+            if (result == 0 && !InfoClass.Instance.HW.DriverIsOpen)
             {
-                num = (int)FentaTroDLLStatusEnum.BAD_USB_HANDLE;
+                result = (int)FentaTroDLLStatusEnum.BAD_USB_HANDLE;
             }
-            if (num == 0)
+            if (result == 0)
             {
-                num = HWClass.mSetAudioParam(false);
+                result = HWClass.mSetAudioParam(false);
                 System.Threading.Thread.Sleep(250);
             }
-            if (num == 0)
+            if (result == 0)
             {
-                num = HWClass.mStartAudioLab();
+                result = HWClass.mStartAudioLab();
             }
-            if (num != 0)
+            if (result != 0)
             {
-                return num;
+                return result;
             }
-            num = HWClass.mSequence(0, 0, 0, aPH1, aPH2, aPH3, aCOH, aLPSM1, aLPSM2, new int[0x400], new int[0x200], new int[0x200], new int[0x400], 0);
+            result = HWClass.mSequence(0, 0, 0, aPH1, aPH2, aPH3, aCOH, aLPSM1, aLPSM2, new int[0x400], new int[0x200], new int[0x200], new int[0x400], 0);
             HWClass.mStopAudio();
-            if (num != 0)
+            if (result != 0)
             {
-                return num;
+                return result;
             }
             // One run of the sequence, so the loop counter is 1.
             MWArray[] outputs = InfoClass.Instance.JVX3Class.JVX3_Test(1, new MWNumericArray(pSizeRangeId), new MWNumericArray(aLPSM1), new MWNumericArray(aLPSM2), new MWNumericArray(aPH1), new MWNumericArray(aPH2), new MWNumericArray(aPH3), new MWNumericArray(aCOH), new MWNumericArray(pCalibData), new MWNumericArray(1), new MWNumericArray(pSensitivity));

@@ -251,7 +251,7 @@ namespace MelneTra.ReportGenerator {
   /// passed as the first series and index 0 as the second.
   /// </summary>
   private void mPARChart() {
-   SeriesPoint[] vData1 =
+   SeriesPoint[] vRightData =
     {
      new SeriesPoint(125, new object[] {(int)aOctaveBandPARArray[1][0]}),
      new SeriesPoint(250, new object[] {(int)aOctaveBandPARArray[1][1]}),
@@ -262,7 +262,7 @@ namespace MelneTra.ReportGenerator {
      new SeriesPoint((object)"8k", new object[] {(int)aOctaveBandPARArray[1][6]})
     };
 
-   SeriesPoint[] vData2 =
+   SeriesPoint[] vLeftData =
     {
      new SeriesPoint(125, new object[] {(int)aOctaveBandPARArray[0][0]}),
      new SeriesPoint(250, new object[] {(int)aOctaveBandPARArray[0][1]}),
@@ -273,7 +273,7 @@ namespace MelneTra.ReportGenerator {
      new SeriesPoint((object)"8k", new object[] {(int)aOctaveBandPARArray[0][6]})
     };
 
-   var vPARChart = new FormPAR(vData1, vData2) { Height = 240, Width = 240 };
+   var vPARChart = new FormPAR(vRightData, vLeftData) { Height = 240, Width = 240 };
    var ms = new MemoryStream();
 
    try {
@@ -670,15 +670,15 @@ namespace MelneTra.ReportGenerator {
   }
 
   private void mFittingProfileChart() {
-   var vData = new FormPercentile(aProduct, aPercentileSTD, aPercentileMean, aPercentileThreshold, aPARBinaural, 0,
-                                  aPercentilePARLaboratoryUncertainty, aPercentilePARIndividualUncertainty,
-                                  aPercentileGraphUncertaintyType, aPercentileTMA);
+   var vPercentileChart = new FormPercentile(aProduct, aPercentileSTD, aPercentileMean, aPercentileThreshold, aPARBinaural, 0,
+                                             aPercentilePARLaboratoryUncertainty, aPercentilePARIndividualUncertainty,
+                                             aPercentileGraphUncertaintyType, aPercentileTMA);
 
    // The chart is exported to JPEG in memory and redrawn as an image, at its natural pixel size at
    // the left edge.
    using (var ms = new MemoryStream()) {
     Image img = null;
-    vData.mBuildDiagram().ExportToImage(ms, ImageFormat.Jpeg);
+    vPercentileChart.mBuildDiagram().ExportToImage(ms, ImageFormat.Jpeg);
     img = Image.FromStream(ms);
     PS.Graph.DrawImage(img, new RectangleF(0, PosYInPage, img.Width, img.Height), BorderSide.All, Color.Transparent);
     PosYInPage += img.Height;
@@ -751,31 +751,31 @@ namespace MelneTra.ReportGenerator {
       aOctaveBandPARArray[0][vIndex] =
        InfoClass.Instance.JVX3Filters.
         F_OB_PAR_L[
-         (int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, vIndex];
+         InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, vIndex];
       aOctaveBandPARArray[1][vIndex] =
        InfoClass.Instance.JVX3Filters.
         F_OB_PAR_R[
-         (int)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, vIndex];
+         InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, vIndex];
      }
 
      aPARLeft =
       InfoClass.Instance.JVX3Filters.
-       F_PAR_L[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, 0];
+       F_PAR_L[InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, 0];
      aPARRight =
       InfoClass.Instance.JVX3Filters.
-       F_PAR_R[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, 0];
+       F_PAR_R[InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, 0];
      aOutcomeLeft =
       InfoClass.Instance.JVX3Filters.
-       OUTCOME_L[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, 0];
+       OUTCOME_L[InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1, 0];
      aOutcomeRight =
       InfoClass.Instance.JVX3Filters.
-       OUTCOME_R[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, 0];
+       OUTCOME_R[InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1, 0];
      // The binaural outcome and PAR tables are indexed by the left filter on rows and the right
      // filter on columns, so every left/right pair has its own cell.
      aOutcomeBinaural =
       InfoClass.Instance.JVX3Filters.
-       OUTCOME_B[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1,
-                 (int)InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1];
+       OUTCOME_B[InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1,
+                 InfoClass.Instance.VisitRow.int_sonocustom_selected_right_filter_id - 1];
      aSealLeft = InfoClass.Instance.JVX3Filters.SEAL[0, 0];
      aSealRight = InfoClass.Instance.JVX3Filters.SEAL[1, 0];
 
@@ -789,8 +789,7 @@ namespace MelneTra.ReportGenerator {
      aPercentileTMA = InfoClass.Instance.JVX3Filters.PERCENTILE[0, 5];
 
      aPARBinaural =
-      InfoClass.Instance.JVX3Filters.F_PAR_B[(int)InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1,
-                                             (int)
+      InfoClass.Instance.JVX3Filters.F_PAR_B[InfoClass.Instance.VisitRow.int_sonocustom_selected_left_fitler_id - 1,
                                              InfoClass.Instance.VisitRow.
                                               int_sonocustom_selected_right_filter_id - 1];
 

@@ -208,14 +208,14 @@ namespace MelneTra.Forms.Views
 
                         if (FormMain.Instance.aNavigator.GetStatus(FormMain.Instance.CurrentView) == MelneTra.NavStatusEnum.Passing)
                         {
-                            // Visit result type is 0 for passed and 1 for failed. The nav status
+                            // Visit result type is Undefined for passed, Ineligible for failed. The nav status
                             // moves to its final Passed or Failed value here.
-                            InfoClass.Instance.VisitRow.int_visit_result_type_id = 0;
+                            InfoClass.Instance.VisitRow.int_visit_result_type_id = (int)VisitResultTypeEnum.Undefined;
                             FormMain.Instance.aNavigator.SetStatus(FormMain.Instance.CurrentView, MelneTra.NavStatusEnum.Passed);
                         }
                         else
                         {
-                            InfoClass.Instance.VisitRow.int_visit_result_type_id = 1;
+                            InfoClass.Instance.VisitRow.int_visit_result_type_id = (int)VisitResultTypeEnum.Ineligible;
                             FormMain.Instance.aNavigator.SetStatus(FormMain.Instance.CurrentView, MelneTra.NavStatusEnum.Failed);
                         }
 
@@ -280,14 +280,14 @@ namespace MelneTra.Forms.Views
                         // The type is looked up from the localized display name, not from i.
                         // Products whose type is Undefined or NotAvailable are left out of the
                         // list.
-                        switch (ResourceBasedUpdateClass.mGetProductType((ProductEnum)ResourceBasedUpdateClass.mGetProductFromName(vProductName)))
+                        switch (ResourceBasedUpdateClass.mGetProductType(ResourceBasedUpdateClass.mGetProductFromName(vProductName)))
                         {
                             case ProductTypeEnum.Undefined:
                             case ProductTypeEnum.NotAvailable:
                                 continue;
                         }
-                        // Value 8 is always left out of the list, whatever its family.
-                        if (i != 8)
+                        // EARCap is always left out of the list, whatever its family.
+                        if (i != (int)ProductEnum.EARCap)
                             if (InfoClass.Instance.Family == ResourceBasedUpdateClass.mGetFamilyEnum((ProductEnum)i))
                             {
                                 // vItemCounter is the position shared by the list item, both image

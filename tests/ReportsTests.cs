@@ -10,6 +10,7 @@ using MelneTra.Database.Results;
 using MelneTra.Database.Results.FentatroLocalDatabaseDataSetTableAdapters;
 using MelneTra.Forms;
 using MelneTra.Forms.Dialogs;
+using MelneTra.Properties;
 using MelneTra.Utils;
 using Xunit;
 
@@ -198,6 +199,11 @@ namespace MelneTra.Tests
         public void TheManagerPreviewsTheIndividualReportOfACheckedStoredVisit()
         {
             string company = mNewCompany();
+            // A demonstration visit, reported before validated ones, keeps the watermark.
+            InfoClass.Instance.mCreateDemoOrTraineeUser(null, EncryptDecryptMgr.Decrypt(Settings.Default.DemonstrationUser));
+            Control demo = mShowReports(company, "Demo", true);
+            InfoClass.Instance.VisitRow.c_implementer_code_id = Settings.Default.DemonstrationUser;
+            Assert.Empty(Dialogs.Answer(mFind<Button>(demo, "buttonValidate").PerformClick, "OK"));
             mSaveVisit(company, "Stored", true);
             mSaveVisit(company, "Unchecked", true);
 
@@ -209,7 +215,7 @@ namespace MelneTra.Tests
                     var companies = mFind<DevExpress.XtraEditors.ComboBoxEdit>(manager, "comboboxCompany");
                     companies.SelectedIndex = companies.Properties.Items.IndexOf("Company " + company);
                     var visits = (System.Data.DataTable)mFind<DevExpress.XtraGrid.GridControl>(manager, "gridVisits").DataSource;
-                    Assert.Equal(2, visits.Rows.Count);
+                    Assert.Equal(3, visits.Rows.Count);
                     visits.Select("c_last_name = 'Stored'")[0]["boolvirtual_checked_for_print"] = true;
                     mFind<Button>(manager, "buttonIndividualReport").PerformClick();
                 }, "OK"));
@@ -217,6 +223,17 @@ namespace MelneTra.Tests
                 Assert.Contains("Ann Stored", mTexts(ps));
                 Assert.DoesNotContain("Ann Unchecked", mTexts(ps));
                 Assert.Equal("", ps.Watermark.Text);
+
+                Assert.Empty(Dialogs.Answer(() =>
+                {
+                    foreach (System.Data.DataRow visit in ((System.Data.DataTable)mFind<DevExpress.XtraGrid.GridControl>(manager, "gridVisits").DataSource).Rows)
+                    {
+                        visit["boolvirtual_checked_for_print"] = true;
+                    }
+                    mFind<Button>(manager, "buttonIndividualReport").PerformClick();
+                }, "OK"));
+                Assert.Contains("Ann Demo", mTexts(ps));
+                Assert.Equal("Unvalidated", ps.Watermark.Text);
             }
         }
     }

@@ -613,7 +613,7 @@ namespace MelneTra.ReportGenerator {
    PS.Graph.DrawPageInfo(PageInfo.NumberOfTotal, vFormat, Color.Black,
                          new RectangleF(vMiddle, 0, 720, PS.Graph.Font.Height), BorderSide.None);
 
-   //Watermark
+   //Watermark: one for the whole document, cleared when it begins, so any unvalidated visit keeps it
    if (aImplementerCode == EncryptDecryptMgr.Decrypt(Settings.Default.DemonstrationUser) ||
        aImplementerCode == EncryptDecryptMgr.Decrypt(Settings.Default.TraineeUser) ||
        !Convert.ToBoolean(aVisitRow.boo_validation_step_done)) {
@@ -622,9 +622,6 @@ namespace MelneTra.ReportGenerator {
     PS.Watermark.ShowBehind = false;
     PS.Watermark.TextTransparency = 70;
     PS.Watermark.Text = LanguageDB.mGetValue("UnvalidatedReport");
-   }
-   else {
-    PS.Watermark.Text = "";
    }
 
    PS.Graph.Modifier = BrickModifier.None;
@@ -716,6 +713,7 @@ namespace MelneTra.ReportGenerator {
    PS.PageSettings.BottomMargin = 85;
    PS.PageSettings.PaperName = "Letter";
    PS.ClearContent();
+   PS.Watermark.Text = "";
 
    PosYInPage = 0;
 
@@ -833,6 +831,7 @@ namespace MelneTra.ReportGenerator {
    PS.PageSettings.BottomMargin = 85;
    PS.PageSettings.PaperName = "Letter";
    PS.ClearContent();
+   PS.Watermark.Text = "";
 
    PosYInPage = 0;
 

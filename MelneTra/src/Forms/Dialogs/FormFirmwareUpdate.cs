@@ -129,9 +129,8 @@ namespace MelneTra.Forms.Dialogs
         }
 
         /// <summary>
-        /// This waits for the device to come back, meaning the open returns a nonzero result. It
-        /// allows at most 4 attempts. The counter also increases on the successful pass, so a
-        /// success on the 4th try also reaches 4 and is reported as a failure.
+        /// This waits for the device to come back, meaning the open returns 0. It allows at most
+        /// 4 attempts; only a device still missing after the last one is reported as a failure.
         /// </summary>
         int mStep2()
         {
@@ -155,9 +154,9 @@ namespace MelneTra.Forms.Dialogs
 
             HWClass.mCloseFentaTroDriver( );
 
-            // Only a count equal to the maximum counts as failure. The caller then exits the
+            // A device still missing after the last attempt is a failure. The caller then exits the
             // application instead of running the audio test.
-            if (intCounterError == intCounterErrorMax)
+            if (intPort != 0)
             {
                 String strMessage = String.Format(LanguageDB.mGetValue("FirmwareUpdate_messageErrorTestFailed"), aCurrentSoft, aCurrentSoft);
                 String strCaption = LanguageDB.mGetValue("FirmwareUpdate_caption");
